@@ -168,7 +168,6 @@ namespace D300_系列发卡器
             this.skinToolStrip2.TitleColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(228)))), ((int)(((byte)(236)))));
             this.skinToolStrip2.TitleRadius = 4;
             this.skinToolStrip2.TitleRadiusStyle = CCWin.SkinClass.RoundStyle.All;
-            this.skinToolStrip2.Visible = false;
             // 
             // mTBtnSetParamHL
             // 
@@ -300,6 +299,7 @@ namespace D300_系列发卡器
             this.mTBtnSAM.Size = new System.Drawing.Size(36, 36);
             this.mTBtnSAM.Text = "index10";
             this.mTBtnSAM.ToolTipText = "进入国密SAM卡操作";
+            this.mTBtnSAM.Visible = false;
             this.mTBtnSAM.MouseUp += new System.Windows.Forms.MouseEventHandler(this.mTBtnSAM_MouseUp);
             // 
             // mTBtnISO14443B

@@ -65,8 +65,8 @@ namespace D300_系列发卡器
 
         #region 加载窗体
         /// <summary>
-        /// Use this constructor when the menu and toolbar are needed. ChangeListViewItems and
-        /// ShowMifareCardForm read mParentListItem, and only this constructor sets it.
+        /// Used by the device list, whose double-clicked entry names the device.
+        /// ChangeListViewItems and ShowMifareCardForm read mParentListItem.
         /// </summary>
         public D133Form(CCWin.SkinControl.ChatListSubItem item, D300_系列发卡器.Properties.DeviceListForm form)
         {
@@ -77,13 +77,15 @@ namespace D300_系列发卡器
         }
 
         /// <summary>
-        /// Leaves mParentListItem and mParentForm null, so FormClosing skips the parent-list
-        /// removal.
+        /// Gives mParentListItem the device code "D001" that Load, DeviceOperForm and FormClosing
+        /// use, and leaves mParentForm null, so FormClosing skips the parent-list removal.
         /// </summary>
         public D133Form()
         {
             InitializeComponent();
             SetStyles();
+            mParentListItem = new CCWin.SkinControl.ChatListSubItem();
+            mParentListItem.DisplayName = "D001";
         }
 
         /// <summary>
@@ -452,8 +454,7 @@ namespace D300_系列发卡器
         {
             if (mMifareCardForm == null)
             {
-                // mParentListItem must be set here, which means the form was built with the
-                // two-argument constructor.
+                // mParentListItem names the device: "D001", or the device-list entry.
                 mMifareCardForm = new MifareCardForm(this, mParentListItem.DisplayName);
                 mMifareCardForm.FormBorderStyle = FormBorderStyle.None;
                 mMifareCardForm.TopLevel = false;
