@@ -1,14 +1,12 @@
-using System.Windows.Forms;
-
 namespace D300_系列发卡器
 {
-    public class SetAutoWorkForHLForm : Form
+    /// <summary>
+    /// 工具栏 mTBtnSetParamHL 与工作模式按钮提示相同（进入发卡器主动参数设置），是同一面板。
+    /// </summary>
+    public class SetAutoWorkForHLForm : SetAutoWorkParamForm
     {
-        D133Form mParentForm;
-
-        public SetAutoWorkForHLForm(D133Form form)
+        public SetAutoWorkForHLForm(D133Form form) : base(form)
         {
-            mParentForm = form;
         }
     }
 }
