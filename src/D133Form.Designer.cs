@@ -90,6 +90,7 @@ namespace D300_系列发卡器
             this.mLabTiTle.Size = new System.Drawing.Size(67, 25);
             this.mLabTiTle.TabIndex = 0;
             this.mLabTiTle.Text = "label1";
+            this.mLabTiTle.Click += new System.EventHandler(this.mLabTiTle_Click);
             this.mLabTiTle.MouseEnter += new System.EventHandler(this.mLabTiTle_MouseEnter);
             this.mLabTiTle.MouseLeave += new System.EventHandler(this.mLabTiTle_MouseLeave);
             // 

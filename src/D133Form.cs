@@ -1105,6 +1105,12 @@ namespace D300_系列发卡器
         {
             mLabTiTle.Font = new Font(mLabTiTle.Font, FontStyle.Regular);
         }
+
+        // 点击标题打开在线升级窗口
+        private void mLabTiTle_Click(object sender, EventArgs e)
+        {
+            ShowUpdata();
+        }
         #endregion
 
 

@@ -65,8 +65,7 @@ namespace D300_系列发卡器
             // path, and every other extension is read as raw BIN.
             if (Path.GetExtension((string)filePath).Substring(1, Path.GetExtension((string)filePath).Length - 1).Equals("hex"))
             {
-                // A true result from ParseHexFiletoBin is reported here as a parse error.
-                if (ParseHexFiletoBin((string)filePath))
+                if (!ParseHexFiletoBin((string)filePath))
                 {
                     MessageBox.Show("解析Hex文件错误 ！");
                     return;
@@ -461,7 +460,7 @@ namespace D300_系列发卡器
                     case 1:
                         endFlag = true;
                         reader.Close();
-                        return false;
+                        return true;
                     case 2:
                         hexAddrsss = 2;
                         hexHighAddr = HexStringtoDec(charData, 9, 4);

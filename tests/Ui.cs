@@ -17,6 +17,7 @@ namespace D300_系列发卡器.Tests
     {
         static readonly Control Marshal;
         static readonly List<string> boxes = new List<string>();
+        static readonly HashSet<Form> closing = new HashSet<Form>();
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         static Ui()
@@ -44,7 +45,7 @@ namespace D300_系列发卡器.Tests
         {
             foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
             {
-                if (form.GetType().Name != "MessageBoxForm")
+                if (form.GetType().Name != "MessageBoxForm" || !closing.Add(form))
                 {
                     continue;
                 }
@@ -53,7 +54,8 @@ namespace D300_系列发卡器.Tests
                 {
                     boxes.Add(text != null ? (string)text.GetValue(form) : form.Text);
                 }
-                form.Close();
+                // A worker thread's box is closed on its own thread.
+                form.BeginInvoke(new Action(form.Close));
             }
         }
 

@@ -1,0 +1,149 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using CCWin.SkinControl;
+using Xunit;
+
+namespace D300_系列发卡器.Tests
+{
+    public class UpdateTests
+    {
+        /// <summary>Clicks the main window's title, which opens (or brings forward) the update window.</summary>
+        static UpdateICPForm ClickTitle(D133Form main)
+        {
+            Ui.Do(() => Ui.Raise(main.mLabTiTle, "OnClick", System.EventArgs.Empty));
+            return Ui.Get(() => Application.OpenForms.OfType<UpdateICPForm>().Single(f => f.Name == "form2"));
+        }
+
+        /// <summary>打 开 文 件, then the file's path typed into the file dialog and Open pressed.</summary>
+        static void OpenFile(UpdateICPForm update, string path)
+        {
+            Ui.Post(() => Ui.MouseUp(Ui.Field<SkinButton>(update, "mBtnOpenFile")));
+            Form dialog = null;
+            Assert.True(Ui.WaitFor(() => (dialog = Application.OpenForms.Cast<Form>()
+                .FirstOrDefault(f => f.GetType().FullName.EndsWith("CommonDialog+DialogForm"))) != null));
+            Ui.Do(() =>
+            {
+                Control[] controls = dialog.Controls.Cast<Control>().ToArray();
+                controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            });
+        }
+
+        static string Text(UpdateICPForm update, string control)
+        {
+            return Ui.Get(() => Ui.Field<Control>(update, control).Text);
+        }
+
+        /// <summary>开 始 升 级, then the log once the run has ended.</summary>
+        static string Upgrade(UpdateICPForm update)
+        {
+            Ui.Do(() => Ui.MouseUp(Ui.Field<SkinButton>(update, "mBtnStartICP")));
+            Assert.True(Ui.WaitFor(() => Ui.Field<SkinButton>(update, "mBtnStartICP").Text == "开 始 升 级", 60000));
+            return Text(update, "mTextLogcat");
+        }
+
+        static string HexRecord(int type, int address, byte[] data)
+        {
+            byte[] record = new byte[] { (byte)data.Length, (byte)(address >> 8), (byte)address, (byte)type }.Concat(data).ToArray();
+            byte sum = (byte)-record.Sum(b => b);
+            return ":" + string.Concat(record.Select(b => b.ToString("X2"))) + sum.ToString("X2") + "\r\n";
+        }
+
+        static byte[] Image(int size)
+        {
+            return Enumerable.Range(0, size).Select(i => (byte)(i * 7 + i / 256)).ToArray();
+        }
+
+        [Fact]
+        public void TitleOpensTheUpdateWindowOnceAndBringsItForward()
+        {
+            D133Form main = Ui.OpenMain();
+            UpdateICPForm first = ClickTitle(main);
+            Assert.True(Ui.Get(() => first.Visible));
+            Assert.Same(first, ClickTitle(main));
+            Ui.Close(first);
+            Ui.Close(main);
+        }
+
+        [Fact]
+        public void BinImageIsShownAndFlashed()
+        {
+            UpdateHelper.Flash = new UpdateHelper.FlashState();
+            byte[] image = Image(3000);
+            string path = Path.Combine(Path.GetTempPath(), "fw.bin");
+            File.WriteAllBytes(path, image);
+            D133Form main = Ui.OpenMain();
+            UpdateICPForm update = ClickTitle(main);
+
+            OpenFile(update, path);
+            Assert.True(Ui.WaitFor(() => Ui.Field<Control>(update, "mTextFileName").Text == path, 20000));
+            Assert.Equal("2.952 K byte", Text(update, "mTextFileSize"));
+            Assert.Equal("0x0000", Text(update, "mTextStartAddr"));
+            Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("00000BB0 :"), 20000));
+            Assert.StartsWith("00000000 :   00 07 0E 15 ", Text(update, "mRichTextBin"));
+
+            Assert.Contains("升级结束", Upgrade(update));
+            Assert.Equal(100, Ui.Get(() => Ui.Field<ProgressBar>(update, "mProgressBar").Value));
+            Assert.Equal(image, UpdateHelper.Flash.Written.Take(image.Length));
+            Ui.Close(update);
+            Ui.Close(main);
+        }
+
+        [Fact]
+        public void HexImageIsShownFromItsStartAddressAndFlashed()
+        {
+            UpdateHelper.Flash = new UpdateHelper.FlashState();
+            byte[] image = Image(2048);
+            StringBuilder hex = new StringBuilder(HexRecord(4, 0, new byte[] { 0x08, 0x00 }));
+            for (int offset = 0; offset < image.Length; offset += 16)
+            {
+                hex.Append(HexRecord(0, 0x1000 + offset, image.Skip(offset).Take(16).ToArray()));
+            }
+            hex.Append(HexRecord(1, 0, new byte[0]));
+            string path = Path.Combine(Path.GetTempPath(), "fw.hex");
+            File.WriteAllText(path, hex.ToString());
+            D133Form main = Ui.OpenMain();
+            UpdateICPForm update = ClickTitle(main);
+
+            OpenFile(update, path);
+            Assert.True(Ui.WaitFor(() => Ui.Field<Control>(update, "mTextFileName").Text == path, 20000));
+            Assert.Equal("2.0 K byte", Text(update, "mTextFileSize"));
+            Assert.Equal("0x8001000", Text(update, "mTextStartAddr"));
+            Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("080017F0 :"), 20000));
+
+            Assert.Contains("升级结束", Upgrade(update));
+            Assert.Equal(image, UpdateHelper.Flash.Written.Take(image.Length));
+            Ui.Close(update);
+            Ui.Close(main);
+        }
+
+        [Fact]
+        public void NoImageOrABadHexRecordIsNotFlashed()
+        {
+            D133Form main = Ui.OpenMain();
+            UpdateICPForm update = ClickTitle(main);
+            Ui.TakeBoxes();
+            Ui.Do(() => Ui.MouseUp(Ui.Field<SkinButton>(update, "mBtnStartICP")));
+            Assert.Equal(new[] { "请打开Hex或者Bin文件 ！" }, Ui.TakeBoxes());
+
+            string path = Path.Combine(Path.GetTempPath(), "bad.hex");
+            string record = HexRecord(0, 0, Image(16));
+            File.WriteAllText(path, record.Substring(0, record.Length - 4) + "00\r\n" + HexRecord(1, 0, new byte[0]));
+            OpenFile(update, path);
+            List<string> boxes = new List<string>();
+            for (int i = 0; i < 100 && boxes.Count < 2; i++)
+            {
+                boxes.AddRange(Ui.TakeBoxes());
+            }
+            Assert.Equal(new[] { "校验错误 !", "解析Hex文件错误 ！" }, boxes);
+            Ui.Do(() => Ui.MouseUp(Ui.Field<SkinButton>(update, "mBtnStartICP")));
+            Assert.Equal(new[] { "请打开Hex或者Bin文件 ！" }, Ui.TakeBoxes());
+            Assert.Equal("", Text(update, "mTextFileName"));
+            Ui.Close(update);
+            Ui.Close(main);
+        }
+    }
+}
