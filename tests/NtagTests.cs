@@ -1,0 +1,130 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace D300_系列发卡器.Tests
+{
+    /// <summary>Opens a card panel from the toolbar and drives its controls (NTAG, Ultralight, APDU tests).</summary>
+    static class CardPanel
+    {
+        public static T Open<T>(D133Form main, string button, string field) where T : Form
+        {
+            Ui.Do(() => Ui.MouseUp(Ui.Field<ToolStripItem>(main, button)));
+            T panel = Ui.Field<T>(main, field);
+            Assert.True(Ui.Get(() => panel.Visible && panel.Parent != null));
+            return panel;
+        }
+
+        /// <summary>Clears the status line, presses the button and returns the status line.</summary>
+        public static string Press(D133Form main, Form panel, string button)
+        {
+            Label status = Ui.Field<Label>(main, "mLabStatus");
+            Ui.Do(() =>
+            {
+                status.Text = "";
+                Ui.MouseUp(Ui.Field<Control>(panel, button));
+            });
+            return Ui.Get(() => status.Text);
+        }
+
+        public static void Type(Form panel, string box, string text)
+        {
+            Ui.Do(() => Ui.Field<Control>(panel, box).Text = text);
+        }
+
+        public static string Text(Form panel, string control)
+        {
+            return Ui.Get(() => Ui.Field<Control>(panel, control).Text);
+        }
+
+        public static void Pick(Form panel, string combo, string item)
+        {
+            ComboBox box = Ui.Field<ComboBox>(panel, combo);
+            Ui.Do(() => box.SelectedIndex = box.Items.IndexOf(item));
+            Assert.Equal(item, Ui.Get(() => box.Text));
+        }
+
+        public static string[] Rows(Form panel)
+        {
+            return Ui.Get(() => Ui.Field<ListBox>(panel, "mListUID").Items.Cast<object>().Select(i => i.ToString().Trim()).ToArray());
+        }
+    }
+
+    public class NtagTests
+    {
+        static NtagForm OpenPanel(out D133Form main)
+        {
+            UsbHidHelper.Ntag = new UsbHidHelper.NtagCard();
+            main = Ui.OpenMain();
+            return CardPanel.Open<NtagForm>(main, "mTBtnNTAG", "mNtagForm");
+        }
+
+        static string ReadRange(D133Form main, NtagForm panel, string start, string end)
+        {
+            CardPanel.Pick(panel, "mComReadPage", start);
+            CardPanel.Pick(panel, "mComEndAddr", end);
+            return CardPanel.Press(main, panel, "mBtnFastRead");
+        }
+
+        [Fact]
+        public void WrittenPageIsReadAloneAndInARange_ThenSignatureVersionAndCounter()
+        {
+            NtagForm panel = OpenPanel(out D133Form main);
+            CardPanel.Pick(panel, "mComWritePage", "6");
+            CardPanel.Type(panel, "mTextWriteData", "a1b2c3d4");
+            Assert.StartsWith("Ntag写Page成功", CardPanel.Press(main, panel, "mBtnWrite"));
+
+            CardPanel.Pick(panel, "mComReadPage", "6");
+            Assert.StartsWith("Ntag 读卡成功", CardPanel.Press(main, panel, "mBtnRead"));
+            Assert.Equal(new[] { "第6页 :    A1B2C3D4" }, CardPanel.Rows(panel));
+            Assert.StartsWith("Ntag连续读Page成功", ReadRange(main, panel, "5", "7"));
+            Assert.Equal(new[] { "第5页 :    00000000", "第6页 :    A1B2C3D4", "第7页 :    00000000" }, CardPanel.Rows(panel));
+
+            Assert.StartsWith("Ntag 获取NFC ECC 签名成功", CardPanel.Press(main, panel, "mBtnReadECC"));
+            Assert.Matches("^[0-9A-F]{64}$", CardPanel.Text(panel, "mBtnSignatureName"));
+            Assert.StartsWith("Ntag 获取版本号成功", CardPanel.Press(main, panel, "mBtnReadVersion"));
+            Assert.Equal("0004040201001303", CardPanel.Text(panel, "mTextVersion"));
+            Assert.StartsWith("Ntag 获取NFC计数值成功", CardPanel.Press(main, panel, "mBtnReadNfcCount"));
+            Assert.Equal("2", CardPanel.Text(panel, "mTextCount"));
+            Ui.Close(main);
+        }
+
+        [Fact]
+        public void RangeMustBeOrderedAndFitTheBuffer()
+        {
+            NtagForm panel = OpenPanel(out D133Form main);
+            Ui.TakeBoxes();
+            Assert.Equal("", ReadRange(main, panel, "7", "6"));
+            Assert.Equal(new[] { "选择页地址错误，起始地址不能大于结束地址 ！" }, Ui.TakeBoxes());
+
+            // NTAG 216 lists pages up to 226; 63 pages (252 bytes) fit the 255-byte buffer, 64 do not.
+            Ui.Do(() => Ui.Field<RadioButton>(panel, "NTAG216").Checked = true);
+            Assert.StartsWith("Ntag连续读Page成功", ReadRange(main, panel, "5", "67"));
+            Assert.Equal(63, CardPanel.Rows(panel).Length);
+            Assert.Equal("提供的Buffer长度数据错 ！！！！", ReadRange(main, panel, "5", "68"));
+            Assert.Empty(CardPanel.Rows(panel));
+            Ui.Close(main);
+        }
+
+        [Fact]
+        public void BadWriteEntriesAreRefusedAndWriteNothing()
+        {
+            NtagForm panel = OpenPanel(out D133Form main);
+            Ui.TakeBoxes();
+            CardPanel.Type(panel, "mTextWriteData", "11223344");
+            CardPanel.Press(main, panel, "mBtnWrite");
+            CardPanel.Pick(panel, "mComWritePage", "6");
+            foreach (string entry in new[] { "", "112233", "1122334G" })
+            {
+                CardPanel.Type(panel, "mTextWriteData", entry);
+                Assert.Equal("", CardPanel.Press(main, panel, "mBtnWrite"));
+            }
+            Assert.Equal(new[] { "请选择页地址 ！", "数据不能为空 ！", "数据长度错误 ！", "请输入16进制数字 ！" }, Ui.TakeBoxes());
+
+            CardPanel.Pick(panel, "mComReadPage", "6");
+            CardPanel.Press(main, panel, "mBtnRead");
+            Assert.Equal(new[] { "第6页 :    00000000" }, CardPanel.Rows(panel));
+            Ui.Close(main);
+        }
+    }
+}
