@@ -10,6 +10,7 @@ namespace D300_系列发卡器.Tests
     {
         static UsbConnectForm ShowStartup()
         {
+            Ui.CollectGarbage();
             UsbHidHelper.USBHidExitCommunicate();
             return Ui.Get(() =>
             {

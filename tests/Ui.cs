@@ -78,9 +78,23 @@ namespace D300_系列发卡器.Tests
             Marshal.BeginInvoke(action);
         }
 
+        /// <summary>
+        /// Finalizes what earlier tests left while the UI thread waits here: libgdiplus frees a
+        /// font through fontconfig, which is not safe beside the UI thread's drawing.
+        /// </summary>
+        public static void CollectGarbage()
+        {
+            Do(() =>
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            });
+        }
+
         /// <summary>The main window as UsbConnectForm opens it, shown, with the reader connected.</summary>
         public static D133Form OpenMain(bool connect = true)
         {
+            CollectGarbage();
             if (connect)
             {
                 UsbHidHelper.USBHidInitCommunicate();
