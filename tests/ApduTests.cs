@@ -13,11 +13,6 @@ namespace D300_系列发卡器.Tests
             return CardPanel.Open<TypeAApduForm>(main, "mTBtnTypeAApdu", "mTypeAApduForm");
         }
 
-        static string Press(D133Form main, TypeAApduForm panel, string button)
-        {
-            return CardPanel.Press(main, panel, button);
-        }
-
         [Fact]
         public void StepsOneToTwelveEndWithTheReadShowingTheWrite_AndAFreeApduAnswersItsStatus()
         {
@@ -33,7 +28,7 @@ namespace D300_系列发卡器.Tests
             };
             for (int i = 0; i < steps.GetLength(0); i++)
             {
-                Assert.StartsWith(steps[i, 1], Press(main, panel, steps[i, 0]));
+                Assert.StartsWith(steps[i, 1], CardPanel.Press(main, panel, steps[i, 0]));
                 if (steps[i, 0] == "mBtnReadBin")
                 {
                     Assert.Equal("0000000000", CardPanel.Text(panel, "mTextRead"));
@@ -42,12 +37,12 @@ namespace D300_系列发卡器.Tests
             Assert.Equal(Util.ByteArrayToString(Ats, 0, Ats.Length), CardPanel.Text(panel, "mTextATR"));
             Assert.Matches("^[0-9A-F]{16}$", CardPanel.Text(panel, "mTextRandom"));
             Assert.Equal("9000", CardPanel.Text(panel, "mTextResult10"));
-            Assert.StartsWith("读二进制文件成功", Press(main, panel, "mBtnReadBin"));
+            Assert.StartsWith("读二进制文件成功", CardPanel.Press(main, panel, "mBtnReadBin"));
             Assert.Equal("A1B2C3D4E5", CardPanel.Text(panel, "mTextRead"));
 
-            Assert.StartsWith("TypeA CPU卡复位成功", Press(main, panel, "mBtnReset2"));
+            Assert.StartsWith("TypeA CPU卡复位成功", CardPanel.Press(main, panel, "mBtnReset2"));
             CardPanel.Type(panel, "mTextApduCMD", "00CA000000");
-            Assert.StartsWith("发送指令成功", Press(main, panel, "mBtnApduCmd"));
+            Assert.StartsWith("发送指令成功", CardPanel.Press(main, panel, "mBtnApduCmd"));
             Assert.Equal("6D00", CardPanel.Text(panel, "mTextApduCmdReturn"));
             Ui.Close(main);
         }
@@ -56,17 +51,17 @@ namespace D300_系列发卡器.Tests
         public void StepsOutOfOrderAndAWrongKeyAreRefused()
         {
             TypeAApduForm panel = OpenPanel(out D133Form main);
-            Press(main, panel, "mBtnResetCPU");
-            Assert.StartsWith("格式化卡片失败", Press(main, panel, "mBtnEarse"));
+            CardPanel.Press(main, panel, "mBtnResetCPU");
+            Assert.StartsWith("格式化卡片失败", CardPanel.Press(main, panel, "mBtnEarse"));
             Assert.Equal("6982", CardPanel.Text(panel, "mTextResult4"));
-            Assert.StartsWith("外部认证失败", Press(main, panel, "mBtnExtAuth"));
+            Assert.StartsWith("外部认证失败", CardPanel.Press(main, panel, "mBtnExtAuth"));
             Assert.Equal("6985", CardPanel.Text(panel, "mTextResult3"));
 
             // Step 8 gives 3F01 its own key and stays there: step 4's key (FF x16) is wrong for it.
             CardPanel.Type(panel, "mTextNewKEY", "00112233445566778899AABBCCDDEEFF");
-            Assert.StartsWith("子应用外部认证成功", Press(main, panel, "mBtnNewAuth"));
-            Assert.StartsWith("获取随机数成功", Press(main, panel, "mBtnGetRadom"));
-            Assert.StartsWith("外部认证失败", Press(main, panel, "mBtnExtAuth"));
+            Assert.StartsWith("子应用外部认证成功", CardPanel.Press(main, panel, "mBtnNewAuth"));
+            Assert.StartsWith("获取随机数成功", CardPanel.Press(main, panel, "mBtnGetRadom"));
+            Assert.StartsWith("外部认证失败", CardPanel.Press(main, panel, "mBtnExtAuth"));
             Assert.Equal("6300", CardPanel.Text(panel, "mTextResult3"));
             Ui.Close(main);
         }
@@ -82,7 +77,7 @@ namespace D300_系列发卡器.Tests
             CardPanel.Type(panel, "mTextApduCMD", "00A");
             foreach (string button in new[] { "mBtnNewAuth", "mBtnReadBin", "mBtnWriteBin", "mBtnApduCmd" })
             {
-                Assert.Equal("", Press(main, panel, button));
+                Assert.Equal("", CardPanel.Press(main, panel, button));
             }
             Assert.Equal(new[] { "密钥长度错误，请输入16字节密钥", "请输入 1- 255 之间数字 ！", "数据错误 ！", "数据长度错误，请输入完整字节 ！" },
                 Ui.TakeBoxes());

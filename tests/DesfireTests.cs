@@ -18,8 +18,7 @@ namespace D300_系列发卡器.Tests
             UsbHidHelper.Reader = new UsbHidHelper.ReaderState();
             UsbHidHelper.Desfire = new UsbHidHelper.DesfireCard();
             main = Ui.OpenMain();
-            Ui.Do(() => Ui.MouseUp(Ui.Field<ToolStripItem>(main, "mTBtnDesifre")));
-            panel = Ui.Field<DesfireForm>(main, "mDesfireForm");
+            panel = CardPanel.Open<DesfireForm>(main, "mTBtnDesifre", "mDesfireForm");
         }
 
         public void Dispose() => Ui.Close(main);
@@ -37,13 +36,9 @@ namespace D300_系列发卡器.Tests
             }
         });
 
-        string Press(string button)
-        {
-            Ui.Do(() => Ui.MouseUp(Ui.Field<Control>(panel, button)));
-            return Ui.Get(() => Ui.Field<Label>(main, "mLabStatus").Text);
-        }
+        string Press(string button) => CardPanel.Press(main, panel, button);
 
-        string Text(string control) => Ui.Get(() => Ui.Field<Control>(panel, control).Text);
+        string Text(string control) => CardPanel.Text(panel, control);
 
         string[] Apps()
         {

@@ -13,22 +13,6 @@ namespace D300_系列发卡器.Tests
             return Ui.Field<DeviceOperForm>(main, "mDeviceOperForm");
         }
 
-        static string Press(D133Form main, DeviceOperForm panel, string button)
-        {
-            Ui.Do(() => Ui.MouseUp(Ui.Field<Control>(panel, button)));
-            return Ui.Get(() => Ui.Field<Label>(main, "mLabStatus").Text);
-        }
-
-        static void Type(DeviceOperForm panel, string box, string text)
-        {
-            Ui.Do(() => Ui.Field<Control>(panel, box).Text = text);
-        }
-
-        static string Text(DeviceOperForm panel, string control)
-        {
-            return Ui.Get(() => Ui.Field<Control>(panel, control).Text);
-        }
-
         [Fact]
         public void ReaderInformationIsReadAndWhatIsSetIsGotBack()
         {
@@ -37,20 +21,20 @@ namespace D300_系列发卡器.Tests
             DeviceOperForm panel = OpenPanel(main);
             Assert.True(Ui.Get(() => panel.Visible && panel.Parent != null));
 
-            Assert.StartsWith("获取固件版本号成功", Press(main, panel, "mBtnGetVersion"));
-            Assert.Equal("V3.2.6", Text(panel, "mTextSoftwareVersion").TrimEnd('\0'));
-            Assert.StartsWith("获取硬件版本号成功", Press(main, panel, "mBtnGetHardwareVerison"));
-            Assert.Equal("HW-V1.4", Text(panel, "mTextHardwareVersion").TrimEnd('\0'));
+            Assert.StartsWith("获取固件版本号成功", CardPanel.Press(main, panel, "mBtnGetVersion"));
+            Assert.Equal("V3.2.6", CardPanel.Text(panel, "mTextSoftwareVersion").TrimEnd('\0'));
+            Assert.StartsWith("获取硬件版本号成功", CardPanel.Press(main, panel, "mBtnGetHardwareVerison"));
+            Assert.Equal("HW-V1.4", CardPanel.Text(panel, "mTextHardwareVersion").TrimEnd('\0'));
 
-            Type(panel, "mTextSetSerialNumber", "A1B2C3D4E5F60718");
-            Assert.StartsWith("设置器件序列号成功", Press(main, panel, "mBtnSetSerilaNum"));
-            Assert.StartsWith("获取器件序列号成功", Press(main, panel, "mBtnGetSerilaNum"));
-            Assert.Equal("A1B2C3D4E5F60718", Text(panel, "mTextGetSerialNumber").Replace(" ", ""));
+            CardPanel.Type(panel, "mTextSetSerialNumber", "A1B2C3D4E5F60718");
+            Assert.StartsWith("设置器件序列号成功", CardPanel.Press(main, panel, "mBtnSetSerilaNum"));
+            Assert.StartsWith("获取器件序列号成功", CardPanel.Press(main, panel, "mBtnGetSerilaNum"));
+            Assert.Equal("A1B2C3D4E5F60718", CardPanel.Text(panel, "mTextGetSerialNumber").Replace(" ", ""));
 
-            Type(panel, "mTextSetAddr", "123");
-            Assert.StartsWith("设置器件通讯地址成功", Press(main, panel, "mBtnSetAddr"));
-            Assert.StartsWith("获取器件通讯地址成功", Press(main, panel, "mBtnGetAddr"));
-            Assert.Equal("123", Text(panel, "mTextGetAddr"));
+            CardPanel.Type(panel, "mTextSetAddr", "123");
+            Assert.StartsWith("设置器件通讯地址成功", CardPanel.Press(main, panel, "mBtnSetAddr"));
+            Assert.StartsWith("获取器件通讯地址成功", CardPanel.Press(main, panel, "mBtnGetAddr"));
+            Assert.Equal("123", CardPanel.Text(panel, "mTextGetAddr"));
 
             // The status line clears 2 s after the last message.
             Assert.True(Ui.WaitFor(() => Ui.Field<Label>(main, "mLabStatus").Text == "", 4000));
@@ -65,14 +49,14 @@ namespace D300_系列发卡器.Tests
             DeviceOperForm panel = OpenPanel(main);
             Ui.TakeBoxes();
 
-            Type(panel, "mTextSetSerialNumber", "");
-            Press(main, panel, "mBtnSetSerilaNum");
-            Type(panel, "mTextSetSerialNumber", "A1B2C3");
-            Press(main, panel, "mBtnSetSerilaNum");
-            Type(panel, "mTextSetAddr", "");
-            Press(main, panel, "mBtnSetAddr");
-            Type(panel, "mTextSetAddr", "300");
-            Press(main, panel, "mBtnSetAddr");
+            CardPanel.Type(panel, "mTextSetSerialNumber", "");
+            CardPanel.Press(main, panel, "mBtnSetSerilaNum");
+            CardPanel.Type(panel, "mTextSetSerialNumber", "A1B2C3");
+            CardPanel.Press(main, panel, "mBtnSetSerilaNum");
+            CardPanel.Type(panel, "mTextSetAddr", "");
+            CardPanel.Press(main, panel, "mBtnSetAddr");
+            CardPanel.Type(panel, "mTextSetAddr", "300");
+            CardPanel.Press(main, panel, "mBtnSetAddr");
             Assert.Equal(new[] { "输入参数不能为空!", "请输入8字节序列号 !", "输入参数不能为空!", "输入参数错误，请重新输入 !" },
                 Ui.TakeBoxes());
 
@@ -86,12 +70,12 @@ namespace D300_系列发卡器.Tests
         {
             D133Form main = Ui.OpenMain(connect: false);
             DeviceOperForm panel = OpenPanel(main);
-            Type(panel, "mTextSetSerialNumber", "A1B2C3D4E5F60718");
-            Type(panel, "mTextSetAddr", "7");
+            CardPanel.Type(panel, "mTextSetSerialNumber", "A1B2C3D4E5F60718");
+            CardPanel.Type(panel, "mTextSetAddr", "7");
             foreach (string button in new[] { "mBtnGetVersion", "mBtnGetHardwareVerison", "mBtnGetSerilaNum",
                 "mBtnSetSerilaNum", "mBtnGetAddr", "mBtnSetAddr" })
             {
-                Assert.Equal("设备未连接 ！！！！", Press(main, panel, button));
+                Assert.Equal("设备未连接 ！！！！", CardPanel.Press(main, panel, button));
             }
             Ui.Close(main);
         }

@@ -14,19 +14,8 @@ namespace D300_系列发卡器.Tests
             UsbHidHelper.Reader = new UsbHidHelper.ReaderState();
             UsbHidHelper.Iso15693 = new UsbHidHelper.Iso15693Card();
             prepare?.Invoke(UsbHidHelper.Iso15693);
-            D133Form window = main = Ui.OpenMain();
-            Ui.Do(() => Ui.MouseUp(Ui.Field<ToolStripItem>(window, "mTBtnISO15693RW")));
-            return Ui.Field<ISO15693Form>(main, "mISO15693Form");
-        }
-
-        static string Press(D133Form main, ISO15693Form panel, string button)
-        {
-            // One call on the UI thread: the status line's 2 s clear cannot come in between.
-            return Ui.Get(() =>
-            {
-                Ui.MouseUp(Ui.Field<Control>(panel, button));
-                return Ui.Field<Label>(main, "mLabStatus").Text;
-            });
+            main = Ui.OpenMain();
+            return CardPanel.Open<ISO15693Form>(main, "mTBtnISO15693RW", "mISO15693Form");
         }
 
         /// <summary>Picks the block number and count (item texts) in the read or write combos.</summary>
@@ -51,10 +40,10 @@ namespace D300_系列发卡器.Tests
             ISO15693Form panel = OpenPanel(out D133Form main);
             Pick(panel, "mCommStartWriteBlock", "mCommBlockWriteCount", 5, 3);
             Ui.Do(() => Ui.Field<Control>(panel, "mTextWriteBlock").Text = "0102030405060708090A0B0C");
-            Assert.Equal("写数据成功 ！！！！", Press(main, panel, "mBtnWrite"));
+            Assert.Equal("写数据成功 ！！！！", CardPanel.Press(main, panel, "mBtnWrite"));
 
             Pick(panel, "mCommStartBlock", "mCommBlockCount", 4, 5);
-            Assert.Equal("读取数据成功 ！！！！", Press(main, panel, "mBtnRead"));
+            Assert.Equal("读取数据成功 ！！！！", CardPanel.Press(main, panel, "mBtnRead"));
             Assert.Equal(new[] { "第4块 00000000", "第5块 01020304", "第6块 05060708", "第7块 090A0B0C", "第8块 00000000" }, Rows(panel));
             Ui.Close(main);
         }
@@ -77,11 +66,11 @@ namespace D300_系列发卡器.Tests
         public void InventoryListsTheTagAndShowsItsUid()
         {
             ISO15693Form panel = OpenPanel(out D133Form main);
-            Assert.Equal("获取Icode 多张卡 UID成功 ！！！！", Press(main, panel, "mBtnReadUID"));
-            Press(main, panel, "mBtnReadUID");
+            Assert.Equal("获取Icode 多张卡 UID成功 ！！！！", CardPanel.Press(main, panel, "mBtnReadUID"));
+            CardPanel.Press(main, panel, "mBtnReadUID");
             Assert.Equal(new[] { "标签 1 :    3D7B2061080104E0" },
                 Ui.Get(() => Ui.Field<SkinListBox>(panel, "mListUID").Items.Cast<object>().Select(i => i.ToString().Trim()).ToArray()));
-            Assert.Equal("获取Icode 15693卡 UID成功 ！！！！", Press(main, panel, "mGet156931"));
+            Assert.Equal("获取Icode 15693卡 UID成功 ！！！！", CardPanel.Press(main, panel, "mGet156931"));
             Assert.Equal("3D7B2061080104E0", Ui.Get(() => Ui.Field<Control>(panel, "mTextGtIcodeUID").Text));
             Ui.Close(main);
         }
@@ -91,25 +80,25 @@ namespace D300_系列发卡器.Tests
         {
             ISO15693Form panel = OpenPanel(out D133Form main);
             Pick(panel, "mCommStartBlock", "mCommBlockCount", 0, 2);
-            Press(main, panel, "mBtnRead");
+            CardPanel.Press(main, panel, "mBtnRead");
             Pick(panel, "mCommStartBlock", "mCommBlockCount", 26, 3);
-            Assert.Equal("无效的参数 ！！！！", Press(main, panel, "mBtnRead"));
+            Assert.Equal("无效的参数 ！！！！", CardPanel.Press(main, panel, "mBtnRead"));
             Assert.Empty(Rows(panel));
 
             Ui.TakeBoxes();
             Pick(panel, "mCommStartWriteBlock", "mCommBlockWriteCount", 0, 2);
             Ui.Do(() => Ui.Field<Control>(panel, "mTextWriteBlock").Text = "0102030405060708");
             Ui.Do(() => Ui.Field<ComboBox>(panel, "mCommStartWriteBlock").SelectedIndex = 0);
-            Press(main, panel, "mBtnWrite");
+            CardPanel.Press(main, panel, "mBtnWrite");
             Pick(panel, "mCommStartWriteBlock", "mCommBlockWriteCount", 0, 2);
             Ui.Do(() => Ui.Field<Control>(panel, "mTextWriteBlock").Text = "01020304050607");
-            Press(main, panel, "mBtnWrite");
+            CardPanel.Press(main, panel, "mBtnWrite");
             Ui.Do(() => Ui.Field<Control>(panel, "mTextWriteBlock").Text = "01020304050607GG");
-            Press(main, panel, "mBtnWrite");
+            CardPanel.Press(main, panel, "mBtnWrite");
             Assert.Equal(new[] { "请选择起始块号 ！", "数据长度不正确 ！", "数据错误 ！" }, Ui.TakeBoxes());
 
             Pick(panel, "mCommStartBlock", "mCommBlockCount", 0, 2);
-            Press(main, panel, "mBtnRead");
+            CardPanel.Press(main, panel, "mBtnRead");
             Assert.Equal(new[] { "第0块 00000000", "第1块 00000000" }, Rows(panel));
             Ui.Close(main);
         }

@@ -13,19 +13,8 @@ namespace D300_系列发卡器.Tests
         {
             UsbHidHelper.Reader = new UsbHidHelper.ReaderState();
             UsbHidHelper.Mifare = new UsbHidHelper.MifareClassicCard();
-            D133Form window = main = Ui.OpenMain();
-            Ui.Do(() => Ui.MouseUp(Ui.Field<ToolStripItem>(window, "mTBtnMifareRW")));
-            return Ui.Field<MifareCardForm>(main, "mMifareCardForm");
-        }
-
-        static string Press(D133Form main, MifareCardForm panel, string button)
-        {
-            // One call on the UI thread: the status line's 2 s clear cannot come in between.
-            return Ui.Get(() =>
-            {
-                Ui.MouseUp(Ui.Field<Control>(panel, button));
-                return Ui.Field<Label>(main, "mLabStatus").Text;
-            });
+            main = Ui.OpenMain();
+            return CardPanel.Open<MifareCardForm>(main, "mTBtnMifareRW", "mMifareCardForm");
         }
 
         /// <summary>
@@ -43,7 +32,7 @@ namespace D300_系列发卡器.Tests
                 status.Text = "";
                 status.TextChanged += caught;
             });
-            Press(main, panel, "mBtnRead");
+            CardPanel.Press(main, panel, "mBtnRead");
             Assert.True(Ui.WaitFor(() => shown != null && !Ui.Field<bool>(panel, "mIsReading")));
             Ui.Do(() => status.TextChanged -= caught);
             return shown;
@@ -62,11 +51,6 @@ namespace D300_系列发卡器.Tests
             });
         }
 
-        static string Text(MifareCardForm panel, string control)
-        {
-            return Ui.Get(() => Ui.Field<Control>(panel, control).Text);
-        }
-
         [Fact]
         public void BlocksWrittenWithKeyAReadBack()
         {
@@ -74,10 +58,10 @@ namespace D300_系列发卡器.Tests
             string[] data = { "00112233445566778899AABBCCDDEEFF", "0102030405060708090A0B0C0D0E0F10", "A0A1A2A3A4A5A6A7A8A9AAABACADAEAF" };
             Fill(panel, ("mCommSetor", 2), ("mCommBlock", 3), ("mTextKey", Fresh),
                 ("mTextBlock0", data[0]), ("mTextBlock1", data[1]), ("mTextBlock2", data[2]));
-            Assert.Equal("写卡成功 ！！！！", Press(main, panel, "mBtnWrite"));
+            Assert.Equal("写卡成功 ！！！！", CardPanel.Press(main, panel, "mBtnWrite"));
 
             Assert.Equal("读卡成功 ！！！！", Read(main, panel, 1, 3, Fresh));
-            Assert.Equal(data, new[] { Text(panel, "mTextBlock0"), Text(panel, "mTextBlock1"), Text(panel, "mTextBlock2") });
+            Assert.Equal(data, new[] { CardPanel.Text(panel, "mTextBlock0"), CardPanel.Text(panel, "mTextBlock1"), CardPanel.Text(panel, "mTextBlock2") });
             Ui.Close(main);
         }
 
@@ -86,12 +70,12 @@ namespace D300_系列发卡器.Tests
         {
             MifareCardForm panel = OpenPanel(out D133Form main);
             Fill(panel, ("mComChangeKeySector", 3), ("mTextChangeKey", Fresh), ("mTextKeyA", "A1A2A3A4A5A6"), ("mTextKeyB", "B1B2B3B4B5B6"));
-            Assert.Equal("修改密钥成功 ！！！！", Press(main, panel, "mBtnChangeKey"));
+            Assert.Equal("修改密钥成功 ！！！！", CardPanel.Press(main, panel, "mBtnChangeKey"));
 
             Assert.Equal("访问标签错误或访问密码错误 ！！！！", Read(main, panel, 2, 1, Fresh));
             Assert.Equal("读卡成功 ！！！！", Read(main, panel, 2, 4, "A1A2A3A4A5A6"));
-            Assert.Equal("FF078069", Text(panel, "mTextBlock3_2"));
-            Assert.Equal("B1B2B3B4B5B6", Text(panel, "mTextBlock3_3"));
+            Assert.Equal("FF078069", CardPanel.Text(panel, "mTextBlock3_2"));
+            Assert.Equal("B1B2B3B4B5B6", CardPanel.Text(panel, "mTextBlock3_3"));
             Assert.Equal("读卡成功 ！！！！", Read(main, panel, 1, 1, Fresh));   // other sectors keep their keys
             Ui.Close(main);
         }
@@ -101,11 +85,11 @@ namespace D300_系列发卡器.Tests
         {
             MifareCardForm panel = OpenPanel(out D133Form main);
             Fill(panel, ("mComSectorValue", 4), ("mTextValKey", Fresh), ("mTextInitVal", "1000"), ("mTextIncrVal", "250"), ("mTextDecval", "75"));
-            Assert.Equal("钱包初始化成功 ！ ！！！！", Press(main, panel, "mBtnInitValue"));
-            Assert.Equal("充值成功 ！ ！！！！", Press(main, panel, "mBtnIncrement"));
-            Assert.Equal("扣款成功 ！ ！！！！", Press(main, panel, "mBtnDecrement"));
-            Assert.Equal("获取余额成功 ！ ！！！！", Press(main, panel, "mBtnGetVal"));
-            Assert.Equal("1175", Text(panel, "mTextBtnGetVal"));
+            Assert.Equal("钱包初始化成功 ！ ！！！！", CardPanel.Press(main, panel, "mBtnInitValue"));
+            Assert.Equal("充值成功 ！ ！！！！", CardPanel.Press(main, panel, "mBtnIncrement"));
+            Assert.Equal("扣款成功 ！ ！！！！", CardPanel.Press(main, panel, "mBtnDecrement"));
+            Assert.Equal("获取余额成功 ！ ！！！！", CardPanel.Press(main, panel, "mBtnGetVal"));
+            Assert.Equal("1175", CardPanel.Text(panel, "mTextBtnGetVal"));
             Ui.Close(main);
         }
 
@@ -118,7 +102,7 @@ namespace D300_系列发卡器.Tests
             Ui.TakeBoxes();
             foreach (string button in new[] { "mBtnRead", "mBtnWrite", "mBtnGetVal", "mBtnChangeKey" })
             {
-                Assert.Equal("", Press(main, panel, button));
+                Assert.Equal("", CardPanel.Press(main, panel, button));
             }
             Assert.Equal(new[] { "请输入密钥 ！", "请输入密钥 ！", "请输入密钥 ！", "请输入验证密钥 ！" }, Ui.TakeBoxes());
             Ui.Close(main);
@@ -131,21 +115,21 @@ namespace D300_系列发卡器.Tests
             // In sector 0 three blocks write blocks 1 and 2 from boxes 1 and 2; block 0 stays.
             Fill(panel, ("mCommSetor", 1), ("mCommBlock", 3), ("mTextKey", Fresh),
                 ("mTextBlock0", new string('1', 32)), ("mTextBlock1", new string('2', 32)), ("mTextBlock2", new string('3', 32)));
-            Assert.Equal("写卡成功 ！！！！", Press(main, panel, "mBtnWrite"));
+            Assert.Equal("写卡成功 ！！！！", CardPanel.Press(main, panel, "mBtnWrite"));
             Read(main, panel, 0, 3, Fresh);
             Assert.Equal(new[] { "5A3C91E2", new string('2', 32), new string('3', 32) },
-                new[] { Text(panel, "mTextBlock0").Substring(0, 8), Text(panel, "mTextBlock1"), Text(panel, "mTextBlock2") });
+                new[] { CardPanel.Text(panel, "mTextBlock0").Substring(0, 8), CardPanel.Text(panel, "mTextBlock1"), CardPanel.Text(panel, "mTextBlock2") });
 
             Ui.TakeBoxes();
             Fill(panel, ("mCommSetor", 2), ("mCommBlock", 4));
-            Press(main, panel, "mBtnWrite");
+            CardPanel.Press(main, panel, "mBtnWrite");
             Fill(panel, ("mCommBlock", 1), ("mTextKey", "FFFFFFFFFFFG"), ("mTextBlock0", new string('4', 32)));
-            Press(main, panel, "mBtnWrite");
+            CardPanel.Press(main, panel, "mBtnWrite");
             Fill(panel, ("mTextKey", Fresh), ("mTextBlock0", new string('4', 31) + "X"));
-            Press(main, panel, "mBtnWrite");
+            CardPanel.Press(main, panel, "mBtnWrite");
             Assert.Equal(new[] { "卡片第3块为密钥控制块，不能写 ！", "密钥错误 ！", "数据输入错误，请输入正确的16进制数 ！" }, Ui.TakeBoxes());
             Read(main, panel, 1, 1, Fresh);
-            Assert.Equal(new string('0', 32), Text(panel, "mTextBlock0"));
+            Assert.Equal(new string('0', 32), CardPanel.Text(panel, "mTextBlock0"));
             Ui.Close(main);
         }
     }

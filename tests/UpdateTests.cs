@@ -32,17 +32,12 @@ namespace D300_系列发卡器.Tests
             });
         }
 
-        static string Text(UpdateICPForm update, string control)
-        {
-            return Ui.Get(() => Ui.Field<Control>(update, control).Text);
-        }
-
         /// <summary>开 始 升 级, then the log once the run has ended.</summary>
         static string Upgrade(UpdateICPForm update)
         {
             Ui.Do(() => Ui.MouseUp(Ui.Field<SkinButton>(update, "mBtnStartICP")));
             Assert.True(Ui.WaitFor(() => Ui.Field<SkinButton>(update, "mBtnStartICP").Text == "开 始 升 级", 60000));
-            return Text(update, "mTextLogcat");
+            return CardPanel.Text(update, "mTextLogcat");
         }
 
         static string HexRecord(int type, int address, byte[] data)
@@ -80,10 +75,10 @@ namespace D300_系列发卡器.Tests
 
             OpenFile(update, path);
             Assert.True(Ui.WaitFor(() => Ui.Field<Control>(update, "mTextFileName").Text == path, 20000));
-            Assert.Equal("2.952 K byte", Text(update, "mTextFileSize"));
-            Assert.Equal("0x0000", Text(update, "mTextStartAddr"));
+            Assert.Equal("2.952 K byte", CardPanel.Text(update, "mTextFileSize"));
+            Assert.Equal("0x0000", CardPanel.Text(update, "mTextStartAddr"));
             Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("00000BB0 :"), 20000));
-            Assert.StartsWith("00000000 :   00 07 0E 15 ", Text(update, "mRichTextBin"));
+            Assert.StartsWith("00000000 :   00 07 0E 15 ", CardPanel.Text(update, "mRichTextBin"));
 
             Assert.Contains("升级结束", Upgrade(update));
             Assert.Equal(100, Ui.Get(() => Ui.Field<ProgressBar>(update, "mProgressBar").Value));
@@ -110,8 +105,8 @@ namespace D300_系列发卡器.Tests
 
             OpenFile(update, path);
             Assert.True(Ui.WaitFor(() => Ui.Field<Control>(update, "mTextFileName").Text == path, 20000));
-            Assert.Equal("2.0 K byte", Text(update, "mTextFileSize"));
-            Assert.Equal("0x8001000", Text(update, "mTextStartAddr"));
+            Assert.Equal("2.0 K byte", CardPanel.Text(update, "mTextFileSize"));
+            Assert.Equal("0x8001000", CardPanel.Text(update, "mTextStartAddr"));
             Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("080017F0 :"), 20000));
 
             Assert.Contains("升级结束", Upgrade(update));
@@ -141,7 +136,7 @@ namespace D300_系列发卡器.Tests
             Assert.Equal(new[] { "校验错误 !", "解析Hex文件错误 ！" }, boxes);
             Ui.Do(() => Ui.MouseUp(Ui.Field<SkinButton>(update, "mBtnStartICP")));
             Assert.Equal(new[] { "请打开Hex或者Bin文件 ！" }, Ui.TakeBoxes());
-            Assert.Equal("", Text(update, "mTextFileName"));
+            Assert.Equal("", CardPanel.Text(update, "mTextFileName"));
             Ui.Close(update);
             Ui.Close(main);
         }
