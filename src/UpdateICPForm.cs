@@ -60,10 +60,12 @@ namespace D300_系列发卡器
         {
             mHexorBinFileInformation.fileName = Path.GetFullPath((string)filePath);
             mHexorBinFileInformation.filePath = Path.GetFileNameWithoutExtension((string)filePath);
+            // A file that is refused below leaves no file open.
+            mIsOpenFile = false;
 
-            // The comparison is case-sensitive: only a lowercase "hex" extension takes the HEX
-            // path, and every other extension is read as raw BIN.
-            if (Path.GetExtension((string)filePath).Substring(1, Path.GetExtension((string)filePath).Length - 1).Equals("hex"))
+            // The comparison ignores case: a "hex" extension in any case takes the HEX path, and
+            // every other extension is read as raw BIN.
+            if (Path.GetExtension((string)filePath).Substring(1, Path.GetExtension((string)filePath).Length - 1).Equals("hex", StringComparison.OrdinalIgnoreCase))
             {
                 if (!ParseHexFiletoBin((string)filePath))
                 {
@@ -196,8 +198,9 @@ namespace D300_系列发卡器
                 this.mTextFileSize.Text = (mHexorBinFileInformation.uCodeFileSize / 1024).ToString() + "." +
                 ((mHexorBinFileInformation.uCodeFileSize % 1024)).ToString() + " K byte";
                 this.mTextStartAddr.Text = "0x" + string.Format("{0:X000}", mHexorBinFileInformation.uCodeFileStartAddr).PadLeft(4, '0');
-                // Appends to the label's current text, so each file opened adds another name.
-                this.mLabReaderVersion.Text = this.mLabReaderVersion.Text + " " + mHexorBinFileInformation.filePath;
+                // The label and the dump show the file just opened alone.
+                this.mLabReaderVersion.Text = "固件名 : " + " " + mHexorBinFileInformation.filePath;
+                this.mRichTextBin.Clear();
                 this.mTextFileName.Text = mHexorBinFileInformation.fileName;
             }
         }

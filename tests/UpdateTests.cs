@@ -73,8 +73,7 @@ namespace D300_系列发卡器.Tests
             D133Form main = Ui.OpenMain();
             UpdateICPForm update = ClickTitle(main);
 
-            OpenFile(update, path);
-            Assert.True(Ui.WaitFor(() => Ui.Field<Control>(update, "mTextFileName").Text == path, 20000));
+            OpenAndWait(update, path);
             Assert.Equal("2.952 K byte", CardPanel.Text(update, "mTextFileSize"));
             Assert.Equal("0x0000", CardPanel.Text(update, "mTextStartAddr"));
             Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("00000BB0 :"), 20000));
@@ -87,24 +86,36 @@ namespace D300_系列发卡器.Tests
             Ui.Close(main);
         }
 
-        [Fact]
-        public void HexImageIsShownFromItsStartAddressAndFlashed()
+        /// <summary>The image as a .hex file at 0x08001000, 16 bytes a record, under the name given.</summary>
+        static string HexFile(string name, byte[] image)
         {
-            UpdateHelper.Flash = new UpdateHelper.FlashState();
-            byte[] image = Image(2048);
             StringBuilder hex = new StringBuilder(HexRecord(4, 0, new byte[] { 0x08, 0x00 }));
             for (int offset = 0; offset < image.Length; offset += 16)
             {
                 hex.Append(HexRecord(0, 0x1000 + offset, image.Skip(offset).Take(16).ToArray()));
             }
             hex.Append(HexRecord(1, 0, new byte[0]));
-            string path = Path.Combine(Path.GetTempPath(), "fw.hex");
+            string path = Path.Combine(Path.GetTempPath(), name);
             File.WriteAllText(path, hex.ToString());
+            return path;
+        }
+
+        static void OpenAndWait(UpdateICPForm update, string path)
+        {
+            OpenFile(update, path);
+            Assert.True(Ui.WaitFor(() => Ui.Field<Control>(update, "mTextFileName").Text == path, 20000));
+        }
+
+        [Fact]
+        public void UpperCaseHexImageIsShownFromItsStartAddressAndFlashed()
+        {
+            UpdateHelper.Flash = new UpdateHelper.FlashState();
+            byte[] image = Image(2048);
+            string path = HexFile("FW.HEX", image);
             D133Form main = Ui.OpenMain();
             UpdateICPForm update = ClickTitle(main);
 
-            OpenFile(update, path);
-            Assert.True(Ui.WaitFor(() => Ui.Field<Control>(update, "mTextFileName").Text == path, 20000));
+            OpenAndWait(update, path);
             Assert.Equal("2.0 K byte", CardPanel.Text(update, "mTextFileSize"));
             Assert.Equal("0x8001000", CardPanel.Text(update, "mTextStartAddr"));
             Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("080017F0 :"), 20000));
@@ -116,13 +127,38 @@ namespace D300_系列发卡器.Tests
         }
 
         [Fact]
-        public void NoImageOrABadHexRecordIsNotFlashed()
+        public void ASecondFileIsShownAlone()
         {
+            string bin = Path.Combine(Path.GetTempPath(), "app-v2.bin");
+            File.WriteAllBytes(bin, Image(5000));
+            string hex = HexFile("app-v3.hex", Image(2048));
+            D133Form main = Ui.OpenMain();
+            UpdateICPForm update = ClickTitle(main);
+            OpenAndWait(update, bin);
+            Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("00001380 :"), 20000));
+
+            OpenAndWait(update, hex);
+            Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("080017F0 :"), 20000));
+            string[] rows = Ui.Get(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Lines).Where(l => l != "").ToArray();
+            Assert.Equal(128, rows.Length);
+            Assert.StartsWith("08001000 :", rows[0]);
+            Assert.Equal("固件名 :  app-v3", CardPanel.Text(update, "mLabReaderVersion"));
+            Ui.Close(update);
+            Ui.Close(main);
+        }
+
+        [Fact]
+        public void NoImageOrABadHexRecordAfterAGoodImageIsNotFlashed()
+        {
+            UpdateHelper.Flash = new UpdateHelper.FlashState();
             D133Form main = Ui.OpenMain();
             UpdateICPForm update = ClickTitle(main);
             Ui.TakeBoxes();
             Ui.Do(() => Ui.MouseUp(Ui.Field<SkinButton>(update, "mBtnStartICP")));
             Assert.Equal(new[] { "请打开Hex或者Bin文件 ！" }, Ui.TakeBoxes());
+            string good = Path.Combine(Path.GetTempPath(), "good.bin");
+            File.WriteAllBytes(good, Image(2048));
+            OpenAndWait(update, good);
 
             string path = Path.Combine(Path.GetTempPath(), "bad.hex");
             string record = HexRecord(0, 0, Image(16));
@@ -136,7 +172,7 @@ namespace D300_系列发卡器.Tests
             Assert.Equal(new[] { "校验错误 !", "解析Hex文件错误 ！" }, boxes);
             Ui.Do(() => Ui.MouseUp(Ui.Field<SkinButton>(update, "mBtnStartICP")));
             Assert.Equal(new[] { "请打开Hex或者Bin文件 ！" }, Ui.TakeBoxes());
-            Assert.Equal("", CardPanel.Text(update, "mTextFileName"));
+            Assert.Empty(UpdateHelper.Flash.Written);
             Ui.Close(update);
             Ui.Close(main);
         }
