@@ -327,8 +327,9 @@ namespace D300_系列发卡器
 
                     }
 
-                    // Enabled = true already starts the timer. Start() repeats it, so the 2 s
-                    // count begins here.
+                    // Enabled = true leaves a running timer's count as it is, so the timer is
+                    // stopped first: each message restarts the 2 s count here.
+                    mTimer2.Stop();
                     mTimer2.Enabled = true;
                     mTimer2.Start();
                 }

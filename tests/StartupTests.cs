@@ -1,3 +1,5 @@
+using System;
+using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
 using CCWin.SkinControl;
@@ -47,6 +49,22 @@ namespace D300_系列发卡器.Tests
 
             Ui.Close(main);
             Assert.True(Ui.WaitFor(() => startup.IsDisposed));
+        }
+
+        [Fact]
+        public void EachStatusMessageIsClearedTwoSecondsAfterItAppeared()
+        {
+            D133Form main = Ui.OpenMain();
+            Label status = Ui.Field<Label>(main, "mLabStatus");
+            Ui.Do(() => main.WriteLogcat("第一条", 0));
+            Thread.Sleep(1500);
+            Ui.Do(() => main.WriteLogcat("第二条", 1));
+            DateTime shown = DateTime.Now;
+            Thread.Sleep(1000);
+            Assert.Equal("第二条 ！！！！", Ui.Get(() => status.Text));
+            Assert.True(Ui.WaitFor(() => status.Text == "", 2000));
+            Assert.InRange((DateTime.Now - shown).TotalMilliseconds, 1800, 3000);
+            Ui.Close(main);
         }
 
         [Fact]
