@@ -1,8 +1,8 @@
 // Stand-in for the firmware-update part of the reader vendor's library (UpdateHelper). It shares
 // the simulated reader's connection with UsbHidHelper and keeps the reader's application flash in
-// memory, as ../shared/reader-standin.md describes. The simulated reader speaks the bootloader
-// protocol (GetBootladerVersion, EarseFlashApp, WriteFlash, CheckBootloader, SwitchApp); the host
-// protocol calls work on the same flash when called directly.
+// memory, so an image flashed stays there and is checked by its sum. The simulated reader speaks
+// the bootloader protocol (GetBootladerVersion, EarseFlashApp, WriteFlash, CheckBootloader,
+// SwitchApp); the host protocol calls work on the same flash when called directly.
 using System;
 
 namespace D300_系列发卡器

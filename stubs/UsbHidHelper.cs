@@ -1,6 +1,6 @@
 // Stand-in for the reader vendor's USB HID library (UsbHidHelper), which neither this machine nor
-// any registry has. It simulates one reader in memory with one card of each kind in its field, as
-// ../shared/reader-standin.md describes: every call answers from that state. This file holds the
+// any registry has. It simulates one reader in memory with one card of each kind in its field:
+// every call answers from that state, 0 for success or an error code. This file holds the
 // connection, the buffer helpers every part uses and the reader's own information and settings;
 // UsbHidHelper.Cards.cs and UsbHidHelper.Desfire.cs hold the cards.
 using System;

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace D300_系列发卡器.Tests
@@ -32,6 +33,8 @@ namespace D300_系列发卡器.Tests
             Assert.StartsWith("写Ultralight卡成功", Write(main, panel, "7", "0a1b2c3d"));
             Assert.StartsWith("读Ultralight卡成功", Read(main, panel, "7"));
             Assert.Equal(new[] { "0A1B2C3D" }, CardPanel.Rows(panel));
+            ListBox list = Ui.Field<ListBox>(panel, "mListUID");
+            Assert.True(Ui.Get(() => list.Height >= list.ItemHeight));
             Ui.Close(main);
         }
 
