@@ -76,7 +76,7 @@ namespace D300_系列发卡器.Tests
             OpenAndWait(update, path);
             Assert.Equal("2.952 K byte", CardPanel.Text(update, "mTextFileSize"));
             Assert.Equal("0x0000", CardPanel.Text(update, "mTextStartAddr"));
-            Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("00000BB0 :"), 20000));
+            Assert.True(DumpReaches(update, "00000BB0 :"));
             Assert.StartsWith("00000000 :   00 07 0E 15 ", CardPanel.Text(update, "mRichTextBin"));
 
             Assert.Contains("升级结束", Upgrade(update));
@@ -100,6 +100,12 @@ namespace D300_系列发卡器.Tests
             return path;
         }
 
+        /// <summary>Waits until the 固件数据 dump holds the row that starts at the address given.</summary>
+        static bool DumpReaches(UpdateICPForm update, string row)
+        {
+            return Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains(row), 20000);
+        }
+
         static void OpenAndWait(UpdateICPForm update, string path)
         {
             OpenFile(update, path);
@@ -118,7 +124,7 @@ namespace D300_系列发卡器.Tests
             OpenAndWait(update, path);
             Assert.Equal("2.0 K byte", CardPanel.Text(update, "mTextFileSize"));
             Assert.Equal("0x8001000", CardPanel.Text(update, "mTextStartAddr"));
-            Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("080017F0 :"), 20000));
+            Assert.True(DumpReaches(update, "080017F0 :"));
 
             Assert.Contains("升级结束", Upgrade(update));
             Assert.Equal(image, UpdateHelper.Flash.Written.Take(image.Length));
@@ -135,10 +141,10 @@ namespace D300_系列发卡器.Tests
             D133Form main = Ui.OpenMain();
             UpdateICPForm update = ClickTitle(main);
             OpenAndWait(update, bin);
-            Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("00001380 :"), 20000));
+            Assert.True(DumpReaches(update, "00001380 :"));
 
             OpenAndWait(update, hex);
-            Assert.True(Ui.WaitFor(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Text.Contains("080017F0 :"), 20000));
+            Assert.True(DumpReaches(update, "080017F0 :"));
             string[] rows = Ui.Get(() => Ui.Field<RichTextBox>(update, "mRichTextBin").Lines).Where(l => l != "").ToArray();
             Assert.Equal(128, rows.Length);
             Assert.StartsWith("08001000 :", rows[0]);
