@@ -723,15 +723,14 @@ namespace D300_系列发卡器
         }
 
         /// <summary>
-        /// This combo box has no prompt item, so the index is the file type itself, unlike
-        /// mComFileType.
+        /// Index 0 is the prompt item, as in mComFileType, so the index is the file type plus one.
         /// </summary>
         private void mComFileTypeRW_SelectedIndexChanged(object sender, EventArgs e)
         {
             switch (mComFileTypeRW.SelectedIndex)
             {
-                // For a standard file, only the start byte and length inputs are enabled.
-                case 0://标准文件
+                // With no type chosen, only the start byte and length inputs are enabled.
+                case 0://请选择文件类型
                     {
                         mTextCurVal.Enabled = false;
                         mBtnGetVal.Enabled = false;
@@ -750,7 +749,7 @@ namespace D300_系列发卡器
                         mTextReadData.Enabled=false;
                     }
                     break;
-                case 1://备份文件
+                case 1://标准文件
                     {
                         mTextCurVal.Enabled = false;
                         mBtnGetVal.Enabled = false;
@@ -769,7 +768,7 @@ namespace D300_系列发卡器
                         mTextReadData.Enabled = true;
                     }
                     break;
-                case 2://与备份文件基本一致
+                case 2://备份文件
                     {
                         mTextCurVal.Enabled = false;
                         mBtnGetVal.Enabled = false;

@@ -804,10 +804,13 @@ namespace D300_系列发卡器
             }
 
             /*检查子应用文件类型*/
+            if (mComFileTypeRW.SelectedIndex == 0)
+            {
+                MyMessageBox.ShowError("请选择文件类型 ！");
+                return;
+            }
             bFileType = (byte)(mComFileTypeRW.SelectedIndex - 1);
-            // With no type chosen, SelectedIndex 0 gives -1, which becomes 255 when cast to byte.
-            // That value skips this block and is treated as a record type below. Types 0..2 read
-            // the start byte.
+            // Index 0 is the prompt, refused above. Types 0..2 read the start byte.
             if (bFileType <= 0x02)
             {
                 if (mTextStartByte.Text.Equals(""))
@@ -864,6 +867,9 @@ namespace D300_系列发卡器
         /*改钥匙响应函数*/
         private void mBtnChangeKey_MouseUp(object sender, MouseEventArgs e)
         {
+            if (e.Button != MouseButtons.Left)
+                return;
+
             #region 应用层函数
             int iResult = 0;
             int iVal = 0;
@@ -874,8 +880,7 @@ namespace D300_系列发卡器
             #endregion
 
             #region 入参
-            // Both key buffers are 25 bytes, with only the first 16 filled from the text. This
-            // handler has no mouse-button check, so any button release runs it.
+            // Both key buffers are 25 bytes, with only the first 16 filled from the text.
             byte[] aMasterKey = new byte[25];
             byte[] aNewMasterKey = new byte[25];
             #endregion

@@ -123,6 +123,11 @@ namespace D300_系列发卡器
             {
                 this.mReadMifareBlock.SetAuthMode(1);
             }
+            // Set before the thread starts, so a second click right after this one is ignored.
+            lock (this.mLockObject)
+            {
+                this.mIsReading = true;
+            }
             Thread readCardThread = new Thread(ReadCard);
             readCardThread.Start();
         }
@@ -133,12 +138,8 @@ namespace D300_系列发卡器
             int ret = 0;
             Byte[] NowPsw = new Byte[255];
             short Login = 0;
-            // mIsReading is set only inside the thread. It is cleared at the end whether the read
-            // succeeded or failed, so the next click can start a new read.
-            lock (this.mLockObject)
-            {
-                this.mIsReading = true;
-            }
+            // mIsReading was set by the click that started this thread. It is cleared at the end
+            // whether the read succeeded or failed, so the next click can start a new read.
 
             // The read starts at the first block of the sector, sector × 4. For example, sector 3
             // starts at block 12. The key and block-data arrays are passed by reference to their
@@ -356,8 +357,9 @@ namespace D300_系列发卡器
                                 blockDat[i] = abBlock[i];
                             }
                             // From here on, sector holds the absolute start block (sector × 4),
-                            // not the sector number.
-                            sector = (byte)(sector * 4);
+                            // not the sector number; in sector 0 it is block 1, as for 2 and 3
+                            // blocks, since block 0 is the maker's.
+                            sector = (byte)(sector == 0 ? 1 : sector * 4);
                         }
                         break;
                     case 2:

@@ -105,7 +105,8 @@ namespace D300_系列发卡器
             }
 
             byte pErrCode = 0;
-            byte[] DataBuffer = new byte[255];
+            // Room for every page of an NTAG 216 (231 pages of 4 bytes) in one read.
+            byte[] DataBuffer = new byte[1024];
             // Combo index 0 is the placeholder, so page = index - 1 + 5; index 1 is page 5 and
             // index 36 is page 40 for NTAG 213.
             byte startAddr = (byte)(mComReadPage.SelectedIndex + 5 - 1);
@@ -120,9 +121,9 @@ namespace D300_系列发卡器
             }
 
             this.mListUID.Items.Clear();
-            // The last argument tells the reader the buffer holds 255 bytes; only the pages
+            // The last argument tells the reader how many bytes the buffer holds; only the pages
             // between startAddr and endAddr are read back from it.
-            int nRet = UsbHidHelper.ReadNtagforFast(0, startAddr, endAddr, ref DataBuffer[0], ref pErrCode, (int)255);
+            int nRet = UsbHidHelper.ReadNtagforFast(0, startAddr, endAddr, ref DataBuffer[0], ref pErrCode, DataBuffer.Length);
             if (nRet != 0)
             {
                 WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(nRet, "Ntag连续读Page失败 ！"), 1);

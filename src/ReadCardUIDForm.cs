@@ -217,24 +217,24 @@ namespace D300_系列发卡器
 
             WriteLogcat("TypeA防冲撞成功", 0);
 
-            // Runs bits + 1 times. Each pass copies the first 4 bytes of apUID into the next
-            // 4-byte slot of mRealUID and advances mAnticollLayer, so the combo list and the
-            // assembled UID grow together.
+            // Runs bits + 1 times. Each pass copies the first 4 bytes of apUID into the layer's
+            // 4-byte slot of mRealUID and advances mAnticollLayer; an anticollision repeated at a
+            // layer fills that layer's slot again.
+            mAnticollLayer = (byte)mode;
             for (int i = 0; i < bits + 1; i++)
             {
                 mLabAntiUID.Text = Util.ByteArrayToString(apUID, 0, 4);
                 mCommSleUID.Items.Add(Util.ByteArrayToString(apUID, 0, 4));
                 for (int j = 0; j < 4; j++)
                 {
-                    // mRealUID has 12 bytes, room for layers 0 to 2. The index mAnticollLayer * 4
-                    // + j stays in range only while mAnticollLayer is at most 2.
+                    // mRealUID has 12 bytes, room for layers 0 to 2.
                     mRealUID[mAnticollLayer * 4 + j] = apUID[j];
                 }
                 mAnticollLayer++;
             }
             // Selects the UID just added, so the select step uses the latest layer's 4 bytes by
             // default.
-            mCommSleUID.SelectedIndex = mAnticollLayer - 1;
+            mCommSleUID.SelectedIndex = mCommSleUID.Items.Count - 1;
         }
 
         //选卡
@@ -276,12 +276,13 @@ namespace D300_系列发卡器
 
             // The 0x04 bit of the byte returned by select is the ISO 14443A cascade flag: when
             // set, the card's UID continues in the next cascade level, so both layer boxes are
-            // moved to layer 2 for the next anticollision and select.
+            // moved to the next layer for the next anticollision and select.
             if ((bits & 0x04) > 0)
             {
-                mLabRealUID.Text = "UID 不完整，请继续第2层防碰撞 !!";
-                mCommAnticallLayer.SelectedIndex = 1;
-                mCommSellayer.SelectedIndex = 1;
+                int nextLayer = mCommSellayer.SelectedIndex + 1;
+                mLabRealUID.Text = "UID 不完整，请继续第" + (nextLayer + 1) + "层防碰撞 !!";
+                mCommAnticallLayer.SelectedIndex = nextLayer;
+                mCommSellayer.SelectedIndex = nextLayer;
             }
             else
             {

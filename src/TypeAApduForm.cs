@@ -624,6 +624,8 @@ namespace D300_系列发卡器
             if (SendBuff[RevLen - 2] != 0x90 || SendBuff[RevLen - 1] != 0x00)
             {
                 WriteLogcat("子应用目录导入密钥失败 ！", 1);
+                mTextResult7.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+                return;
             }
             else
             {
@@ -944,9 +946,8 @@ namespace D300_系列发卡器
 
             try
             {
-                // A negative number passes this check and wraps when cast to a byte.
                 int Len = Convert.ToInt32(mTextFileReadSize.Text);
-                if (Len > 255)
+                if (Len < 1 || Len > 255)
                 {
                     MyMessageBox.ShowWarning("请输入 1- 255 之间数字 ！");
                     return;
@@ -1030,6 +1031,12 @@ namespace D300_系列发卡器
             else if (mTextWrite.Text.Length % 2 != 0)
             {
                 MyMessageBox.ShowWarning("数据长度错误，请输入完整字节 ！");
+                return;
+            }
+            else if (mTextWrite.Text.Length > 2 * 250)
+            {
+                // The 5-byte header and the data go in one 255-byte command.
+                MyMessageBox.ShowWarning("数据长度错误，最多写入250字节 ！");
                 return;
             }
 
@@ -1148,6 +1155,12 @@ namespace D300_系列发卡器
             else if (mTextApduCMD.Text.Length % 2 != 0)
             {
                 MyMessageBox.ShowWarning("数据长度错误，请输入完整字节 ！");
+                return;
+            }
+            else if (mTextApduCMD.Text.Length > 2 * 255)
+            {
+                // The command length is sent as one byte.
+                MyMessageBox.ShowWarning("数据长度错误，最多发送255字节 ！");
                 return;
             }
 

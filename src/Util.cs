@@ -135,6 +135,11 @@ namespace D300_系列发卡器
                         strTemp = string.Empty;
                     }
                 }
+                // A last group followed by spaces is kept too.
+                if (!string.IsNullOrEmpty(strTemp))
+                {
+                    arrLis.Add(strTemp);
+                }
                 // Input of only spaces leaves the list empty and returns null.
                 if (arrLis.Count > 0)
                 {

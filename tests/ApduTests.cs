@@ -81,6 +81,9 @@ namespace D300_系列发卡器.Tests
             }
             Assert.Equal(new[] { "密钥长度错误，请输入16字节密钥", "请输入 1- 255 之间数字 ！", "数据错误 ！", "数据长度错误，请输入完整字节 ！" },
                 Ui.TakeBoxes());
+            CardPanel.Type(panel, "mTextWrite", new string('A', 2 * 251));
+            Assert.Equal("", CardPanel.Press(main, panel, "mBtnWriteBin"));
+            Assert.Equal(new[] { "数据长度错误，最多写入250字节 ！" }, Ui.TakeBoxes());
             Ui.Close(main);
         }
     }

@@ -45,6 +45,14 @@ namespace D300_系列发卡器.Tests
             Pick(panel, "mCommStartBlock", "mCommBlockCount", 4, 5);
             Assert.Equal("读取数据成功 ！！！！", CardPanel.Press(main, panel, "mBtnRead"));
             Assert.Equal(new[] { "第4块 00000000", "第5块 01020304", "第6块 05060708", "第7块 090A0B0C", "第8块 00000000" }, Rows(panel));
+
+            // A last digit followed by a space is the block's last byte.
+            Pick(panel, "mCommStartWriteBlock", "mCommBlockWriteCount", 8, 1);
+            Ui.Do(() => Ui.Field<Control>(panel, "mTextWriteBlock").Text = "1122334 ");
+            Assert.Equal("写数据成功 ！！！！", CardPanel.Press(main, panel, "mBtnWrite"));
+            Pick(panel, "mCommStartBlock", "mCommBlockCount", 8, 1);
+            CardPanel.Press(main, panel, "mBtnRead");
+            Assert.Equal(new[] { "第8块 11223304" }, Rows(panel));
             Ui.Close(main);
         }
 

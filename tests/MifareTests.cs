@@ -119,6 +119,12 @@ namespace D300_系列发卡器.Tests
             Read(main, panel, 0, 3, Fresh);
             Assert.Equal(new[] { "5A3C91E2", new string('2', 32), new string('3', 32) },
                 new[] { CardPanel.Text(panel, "mTextBlock0").Substring(0, 8), CardPanel.Text(panel, "mTextBlock1"), CardPanel.Text(panel, "mTextBlock2") });
+            // One block in sector 0 goes to block 1 as well.
+            Fill(panel, ("mCommSetor", 1), ("mCommBlock", 1), ("mTextKey", Fresh), ("mTextBlock0", new string('5', 32)));
+            Assert.Equal("写卡成功 ！！！！", CardPanel.Press(main, panel, "mBtnWrite"));
+            Read(main, panel, 0, 2, Fresh);
+            Assert.Equal(new[] { "5A3C91E2", new string('5', 32) },
+                new[] { CardPanel.Text(panel, "mTextBlock0").Substring(0, 8), CardPanel.Text(panel, "mTextBlock1") });
 
             Ui.TakeBoxes();
             Fill(panel, ("mCommSetor", 2), ("mCommBlock", 4));

@@ -44,19 +44,19 @@ namespace D300_系列发卡器.Tests
         }
 
         [Fact]
-        public void RangeMustBeOrderedAndFitTheBuffer()
+        public void RangeMustBeOrderedAndAWholeNtag216IsReadAtOnce()
         {
             NtagForm panel = OpenPanel(out D133Form main);
             Ui.TakeBoxes();
             Assert.Equal("", ReadRange(main, panel, "7", "6"));
             Assert.Equal(new[] { "选择页地址错误，起始地址不能大于结束地址 ！" }, Ui.TakeBoxes());
 
-            // NTAG 216 lists pages up to 226; 63 pages (252 bytes) fit the 255-byte buffer, 64 do not.
+            // NTAG 216 lists pages up to 226: the 222 pages from 5 are read in one go.
             Ui.Do(() => Ui.Field<RadioButton>(panel, "NTAG216").Checked = true);
-            Assert.StartsWith("Ntag连续读Page成功", ReadRange(main, panel, "5", "67"));
-            Assert.Equal(63, CardPanel.Rows(panel).Length);
-            Assert.Equal("提供的Buffer长度数据错 ！！！！", ReadRange(main, panel, "5", "68"));
-            Assert.Empty(CardPanel.Rows(panel));
+            Assert.StartsWith("Ntag连续读Page成功", ReadRange(main, panel, "5", "226"));
+            string[] rows = CardPanel.Rows(panel);
+            Assert.Equal(222, rows.Length);
+            Assert.Equal("第226页 :    000000BD", rows[221]);   // the dynamic lock bytes
             Ui.Close(main);
         }
 

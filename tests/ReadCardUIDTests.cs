@@ -28,6 +28,10 @@ namespace D300_系列发卡器.Tests
             ReadCardUIDForm panel = OpenPanel(main);
             Assert.Equal("TypeA寻卡成功 ！！！！", CardPanel.Press(main, panel, "mBtnRequset"));
             Assert.Equal("TypeA防冲撞成功 ！！！！", CardPanel.Press(main, panel, "mBtnAnticoll"));
+            for (int i = 0; i < 3; i++)   // again at the same layer: the layer's UID part is taken again
+            {
+                Assert.Equal("TypeA防冲撞成功 ！！！！", CardPanel.Press(main, panel, "mBtnAnticoll"));
+            }
             Assert.Equal("5A3C91E2", CardPanel.Text(panel, "mLabAntiUID"));
             Assert.Equal("5A3C91E2", CardPanel.Text(panel, "mCommSleUID"));
             // The result line clears 1.2 s after a select: read it in the same call.
