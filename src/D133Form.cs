@@ -207,7 +207,7 @@ namespace D300_系列发卡器
                     mFuncList.Items.Add(new CCWin.SkinControl.SkinListBoxItem("   " + mReaderFucName[6], Resources.ul));
                     mFuncList.Items.Add(new CCWin.SkinControl.SkinListBoxItem("   " + mReaderFucName[7], Resources.typeacpu));
                     mFuncList.Items.Add(new CCWin.SkinControl.SkinListBoxItem("   " + mReaderFucName[9], Resources.desfire));
-                    mFuncList.Items.Add(new CCWin.SkinControl.SkinListBoxItem("   " + mReaderFucName[11], Resources.sam));
+                    mFuncList.Items.Add(new CCWin.SkinControl.SkinListBoxItem("   " + mReaderFucName[10], Resources.sam));
                     // The height is taken from the live count: 9 rows × 50 = 450 pixels.
                     mFuncList.Size = new Size(mFuncList.Size.Width, mItemHeight * mFuncList.Items.Count);
                     break;
@@ -307,7 +307,14 @@ namespace D300_系列发卡器
                 }
 
                 DelegateWriteLogcat mo = new DelegateWriteLogcat(WriteLogcat);
-                this.Invoke(mo, new object[] { logcat, flag });
+                try
+                {
+                    this.Invoke(mo, new object[] { logcat, flag });
+                }
+                catch (InvalidOperationException)
+                {
+                    // The form closed after the check above: there is nothing left to show.
+                }
 
             }
             else
@@ -367,7 +374,14 @@ namespace D300_系列发卡器
                 }
 
                 ClearLogcatDelegate mo = new ClearLogcatDelegate(WriteLogcat);
-                this.Invoke(mo, new object[] { });
+                try
+                {
+                    this.Invoke(mo, new object[] { });
+                }
+                catch (InvalidOperationException)
+                {
+                    // The form closed after the check above.
+                }
 
             }
             else
@@ -487,9 +501,11 @@ namespace D300_系列发卡器
             {
                 mIsClosing = true;
             }
+            // The status line's clear is not needed any more.
+            mTimer2.Dispose();
 
-            // Blocks the UI thread for 30 ms before the close continues. This gives callers
-            // already past the flag check a short window.
+            // Blocks the UI thread for 30 ms before the close continues. A caller already past
+            // the flag check cannot run its Invoke meanwhile; it ends when the close cuts it off.
             Thread.Sleep(30);
         }
 

@@ -63,6 +63,10 @@ namespace D300_系列发卡器
                     mCBtnHIDClass.Visible = false;
                     mCBtnFeclia.Visible = false;
                     mCBtnTypeB.Visible = false;
+                    // Hidden kinds are not sent as switched on.
+                    mCBtnHIDClass.Checked = false;
+                    mCBtnFeclia.Checked = false;
+                    mCBtnTypeB.Checked = false;
                     mCBtnTypeB1.Visible = false;
                     mCBtnHIDClass1.Visible = false;
                     mCBtnFeclia1.Visible = false;
@@ -101,11 +105,11 @@ namespace D300_系列发卡器
                 popPoint = new Point(popPoint.X, 0);
             }
 
-            // The vertical flip runs after negative Y is clamped to 0, so the flipped Y can still
-            // end up negative; nothing clamps it again.
+            // The vertical flip runs after negative Y is clamped to 0, so the flipped Y is
+            // clamped to 0 as well.
             if (popPoint.Y + this.Height > Screen.PrimaryScreen.WorkingArea.Height)
             {
-                popPoint = new Point(popPoint.X, popPoint.Y - this.Height - controlBottom - offsetHeight);
+                popPoint = new Point(popPoint.X, Math.Max(0, popPoint.Y - this.Height - controlBottom - offsetHeight));
             }
 
             if (popPoint.X + this.Width > Screen.PrimaryScreen.WorkingArea.Width)
@@ -171,9 +175,14 @@ namespace D300_系列发卡器
             g.Clear(BackColor);
             // The bg resource is drawn centred on the form; an image larger than the form
             // overhangs equally on both sides.
-            g.DrawImage(D300_系列发卡器.Properties.Resources.bg, new Point(this.Width / 2 - Properties.Resources.bg.Width / 2, this.Height / 2 - Properties.Resources.bg.Height / 2));
-            //画边框
-            g.DrawRectangle(new Pen(Color.DimGray), new Rectangle(0, 0, this.Width-1, this.Height -1));
+            // Each read of the resource makes a new bitmap, so it is read once and disposed.
+            using (Bitmap bg = D300_系列发卡器.Properties.Resources.bg)
+            using (Pen pen = new Pen(Color.DimGray))
+            {
+                g.DrawImage(bg, new Point(this.Width / 2 - bg.Width / 2, this.Height / 2 - bg.Height / 2));
+                //画边框
+                g.DrawRectangle(pen, new Rectangle(0, 0, this.Width-1, this.Height -1));
+            }
         }
 
         //设置支持卡片
@@ -226,7 +235,7 @@ namespace D300_系列发卡器
                 sSendbuffer[4] = 0x00;
             }
            
-            // Boxes hidden for D143/D144 still contribute their Checked state to bytes 1, 3 and 4.
+            // Boxes hidden for D143/D144 were unticked when hidden, so bytes 1, 3 and 4 are 0.
             int iRet = UsbHidHelper.SetReaderSupportCard(0, ref sSendbuffer[0], 5);
 
             // Any nonzero return counts as failure. The error text goes to the parent log with

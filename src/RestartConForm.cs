@@ -13,6 +13,7 @@ namespace D300_系列发卡器
 
         private bool mStopScan;
         private bool mIsClosing;
+        private Thread mScanThread;
 
         private delegate void ClearLogcatDelegate();
         private delegate void DeleagteShowConnectedState(int state);
@@ -66,7 +67,12 @@ namespace D300_系列发卡器
                         // Set before Start so the new thread's first stop check sees the scan as
                         // running; in this handler true means a scan is active.
                         mStopScan = true;
-                        thread.Start();
+                        // A stopped scan that has not yet seen the stop goes on as this scan.
+                        if (mScanThread == null || !mScanThread.IsAlive)
+                        {
+                            mScanThread = thread;
+                            thread.Start();
+                        }
                     }
                     else //停止扫描
                     {
@@ -149,7 +155,14 @@ namespace D300_系列发卡器
                         return;
                 }
 
-                Invoke(new DeleagteShowConnectedState(ShowConnectedState), state);
+                try
+                {
+                    Invoke(new DeleagteShowConnectedState(ShowConnectedState), state);
+                }
+                catch (InvalidOperationException)
+                {
+                    // The form closed after the check above: there is nothing left to show.
+                }
                 return;
             }
 
@@ -240,8 +253,8 @@ namespace D300_系列发卡器
                 mIsClosing = true;
             }
 
-            // A short pause lets a ShowConnectedState call that already passed the closing check
-            // finish its Invoke before the form goes away.
+            // A ShowConnectedState call that already passed the closing check cannot run its
+            // Invoke while this thread waits here; it ends when the close cuts it off.
             Thread.Sleep(20);
         }
 

@@ -28,6 +28,11 @@ namespace D300_系列发卡器
         /// </summary>
         private bool mIsClosing;
 
+        /// <summary>
+        /// The thread of the latest scan.
+        /// </summary>
+        private Thread mScanThread;
+
         private IContainer components;
 
         private System.Windows.Forms.Timer mTimer;
@@ -83,7 +88,12 @@ namespace D300_系列发卡器
                     this.mBtnConDevice.Text = "停       止";
                     this.mBtnConDevice.ForeColor = System.Drawing.Color.Red;
                     this.mStopScan = true;
-                    thread.Start();
+                    // A stopped scan that has not yet seen the stop goes on as this scan.
+                    if (this.mScanThread == null || !this.mScanThread.IsAlive)
+                    {
+                        this.mScanThread = thread;
+                        thread.Start();
+                    }
                 }
                 else
                 {
@@ -161,10 +171,17 @@ namespace D300_系列发卡器
                     }
                 }
                 UsbConnectForm.DeleagteShowConnectedState method = new UsbConnectForm.DeleagteShowConnectedState(this.ShowConnectedState);
-                base.Invoke(method, new object[]
+                try
                 {
-                    state
-                });
+                    base.Invoke(method, new object[]
+                    {
+                        state
+                    });
+                }
+                catch (InvalidOperationException)
+                {
+                    // The form closed after the check above: there is nothing left to show.
+                }
                 return;
             }
             try
@@ -219,6 +236,8 @@ namespace D300_系列发卡器
             lock (obj)
             {
                 this.mIsClosing = true;
+                // The scan ends at the end of its pass.
+                this.mStopScan = false;
             }
             Thread.Sleep(20);
         }
@@ -236,6 +255,8 @@ namespace D300_系列发卡器
                 return;
             }
             this.mLabJumpMainForm.ForeColor = System.Drawing.Color.FromArgb(71, 162, 255);
+            // A running scan is stopped: the main window opens without it.
+            this.mStopScan = false;
             this.ShowMainForm();
         }
 
@@ -253,6 +274,11 @@ namespace D300_系列发卡器
 
         private void ShowMainForm()
         {
+            // Hidden means the main window is already open.
+            if (!base.Visible)
+            {
+                return;
+            }
             base.Hide();
             // ShowDialog blocks until the main window closes, and only then does this form close.
             new D133Form().ShowDialog();
