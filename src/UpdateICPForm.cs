@@ -67,7 +67,16 @@ namespace D300_系列发卡器
             // every other extension is read as raw BIN.
             if (Path.GetExtension((string)filePath).Substring(1, Path.GetExtension((string)filePath).Length - 1).Equals("hex", StringComparison.OrdinalIgnoreCase))
             {
-                if (!ParseHexFiletoBin((string)filePath))
+                bool parsed = false;
+                try
+                {
+                    parsed = ParseHexFiletoBin((string)filePath);
+                }
+                catch (Exception)
+                {
+                    // A record cut short or holding non-hex digits fails the parse.
+                }
+                if (!parsed)
                 {
                     MessageBox.Show("解析Hex文件错误 ！");
                     return;
@@ -255,7 +264,11 @@ namespace D300_系列发卡器
             }
             catch (IOException)
             {
-                binFileStreaem.Close();
+                if (binFileStreaem != null)
+                {
+                    binFileStreaem.Close();
+                }
+                return false;
             }
 
             // The checksum covers only the bytes actually read.
@@ -298,9 +311,9 @@ namespace D300_系列发卡器
                 }
                 charData = data.ToCharArray();
 
-                // A line that does not start with ':' ends the scan as if the file had ended. An
-                // empty line would fail at charData[0] before this test.
-                if (charData[0] != ':')
+                // A line that does not start with ':', or an empty one, ends the scan as if the
+                // file had ended.
+                if (charData.Length == 0 || charData[0] != ':')
                 {
                     break;
                 }
@@ -366,6 +379,7 @@ namespace D300_系列发卡器
 
             if (!endFlag)
             {
+                reader.Close();
                 return false;
             }
             mHexorBinFileInformation.uCodeFileType = 1;
@@ -383,6 +397,7 @@ namespace D300_系列发卡器
             // The reader is rewound and the address state reset, so that the second pass decodes
             // addresses exactly as the first did.
             reader.BaseStream.Seek(0, SeekOrigin.Begin);
+            reader.DiscardBufferedData();
 
             while (!endFlag)
             {
@@ -395,7 +410,7 @@ namespace D300_系列发卡器
 
                 charData = data.ToCharArray();
 
-                if (charData[0] != ':')
+                if (charData.Length == 0 || charData[0] != ':')
                 {
                     break;
                 }
@@ -998,8 +1013,8 @@ namespace D300_系列发卡器
                     Thread.Sleep(100);
                     bytesSend = 0;
 
-                    // Flash is written in fixed 48-byte chunks, and bytesSend is both the device
-                    // offset and the index into mBinFileData.
+                    // Flash is written in 48-byte chunks, the last one shorter, and bytesSend is
+                    // both the device offset and the index into mBinFileData.
                     byte sendBytes = 48;
                     int remainBytes = (int)mHexorBinFileInformation.uCodeFileSize;
 
@@ -1012,11 +1027,10 @@ namespace D300_系列发卡器
                         }
                         else
                         {
-                            // The last, partial chunk still sends a full 48 bytes, so the tail is
-                            // padded with whatever follows the image in mBinFileData. For a
-                            // 100-byte image the chunks start at offsets 0, 48 and 96, and
-                            // bytesSend ends at 144.
-                            strLen = sendBytes;
+                            // The last, partial chunk sends only the bytes left. For a 100-byte
+                            // image the chunks start at offsets 0, 48 and 96, and bytesSend ends
+                            // at 100.
+                            strLen = (byte)remainBytes;
                             remainBytes = 0;
                         }
 

@@ -81,7 +81,7 @@ namespace D300_系列发卡器.Tests
 
             Assert.Contains("升级结束", Upgrade(update));
             Assert.Equal(100, Ui.Get(() => Ui.Field<ProgressBar>(update, "mProgressBar").Value));
-            Assert.Equal(image, UpdateHelper.Flash.Written.Take(image.Length));
+            Assert.Equal(image, UpdateHelper.Flash.Written);   // 3000 bytes: the last write is 24 bytes
             Ui.Close(update);
             Ui.Close(main);
         }
@@ -118,6 +118,7 @@ namespace D300_系列发卡器.Tests
             UpdateHelper.Flash = new UpdateHelper.FlashState();
             byte[] image = Image(2048);
             string path = HexFile("FW.HEX", image);
+            File.AppendAllText(path, "; 2 KB test image\r\n");   // text after the end record
             D133Form main = Ui.OpenMain();
             UpdateICPForm update = ClickTitle(main);
 
@@ -176,6 +177,18 @@ namespace D300_系列发卡器.Tests
                 boxes.AddRange(Ui.TakeBoxes());
             }
             Assert.Equal(new[] { "校验错误 !", "解析Hex文件错误 ！" }, boxes);
+            // An empty line before the end record, and a record cut short, are refused too.
+            foreach (string text in new[] { record + "\r\n", record.Substring(0, 11) + "\r\n" })
+            {
+                File.WriteAllText(path, text + HexRecord(1, 0, new byte[0]));
+                OpenFile(update, path);
+                boxes.Clear();
+                for (int i = 0; i < 100 && boxes.Count < 1; i++)
+                {
+                    boxes.AddRange(Ui.TakeBoxes());
+                }
+                Assert.Equal(new[] { "解析Hex文件错误 ！" }, boxes);
+            }
             Ui.Do(() => Ui.MouseUp(Ui.Field<SkinButton>(update, "mBtnStartICP")));
             Assert.Equal(new[] { "请打开Hex或者Bin文件 ！" }, Ui.TakeBoxes());
             Assert.Empty(UpdateHelper.Flash.Written);
