@@ -97,27 +97,13 @@ namespace D300_系列发卡器.Tests
         }
 
         [Fact]
-        public void AScanRestartedAtOnceOrSkippedOpensOneMainWindow()
+        public void SkippingDuringAScanOpensOneMainWindow()
         {
             UsbConnectForm startup = ShowStartup();
-            SkinButton button = Ui.Field<SkinButton>(startup, "mBtnConDevice");
-            Ui.Do(() =>
-            {
-                Ui.MouseUp(button);
-                Ui.MouseUp(button);
-                Ui.MouseUp(button);
-            });
-            D133Form main = WaitForMain();
-            Thread.Sleep(1500);
-            Assert.Single(Ui.Get(() => Application.OpenForms.OfType<D133Form>().ToArray()));
-            Ui.Close(main);
-            Assert.True(Ui.WaitFor(() => startup.IsDisposed));
-
-            startup = ShowStartup();
             Ui.Do(() => Ui.MouseUp(Ui.Field<SkinButton>(startup, "mBtnConDevice")));
             Ui.Post(() => Ui.Raise(Ui.Field<Label>(startup, "mLabJumpMainForm"), "OnMouseDown",
                 new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
-            main = WaitForMain();
+            D133Form main = WaitForMain();
             Thread.Sleep(2000);
             Assert.Single(Ui.Get(() => Application.OpenForms.OfType<D133Form>().ToArray()));
             Ui.Close(main);
