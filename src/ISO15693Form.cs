@@ -40,14 +40,14 @@ namespace D300_系列发卡器 {
 			if(e.Button != MouseButtons.Left) {
 				return;
 			}
-			byte num = 0;
+			byte tagCount = 0;
 			byte[] buffer = new byte[255];
 
 			// Cleared before the call, so a failed inventory leaves the list empty and shows no
 			// stale UIDs.
 			this.mListUID.Items.Clear();
 			int iRet = UsbHidHelper.ISO15693FastGetUID(
-					0, ref num, ref buffer[0], 255
+					0, ref tagCount, ref buffer[0], 255
 				);
 			if(iRet != 0) {
 				WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iRet,"获取Icode 多张卡 UID失败"),1
@@ -56,9 +56,9 @@ namespace D300_系列发卡器 {
 			}
 			WriteLogcat("获取Icode 多张卡 UID成功",0);
 
-			// Each UID takes 8 bytes in the buffer, so tag i is read from offset 8*i. num comes
+			// Each UID takes 8 bytes in the buffer, so tag i is read from offset 8*i. tagCount comes
 			// back from the reader and sets how many rows are listed.
-			for(int i = 0; i < num; i++) {
+			for(int i = 0; i < tagCount; i++) {
 				CCWin.SkinControl.SkinListBoxItem item = new CCWin.SkinControl.SkinListBoxItem(
 					"      标签 " + (i + 1).ToString() + " :    " + Util.ByteArrayToString(buffer,8*i,8),
 					Properties.Resources.items

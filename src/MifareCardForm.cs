@@ -851,11 +851,11 @@ namespace D300_系列发卡器
 
             // The key write goes to the sector's last block, the control block: sector × 4 + 3.
             // For example, sector 5 is block 23.
-            Byte sector = (byte)(((mComChangeKeySector.SelectedIndex - 1) * 4) + 3);
+            Byte controlBlock = (byte)(((mComChangeKeySector.SelectedIndex - 1) * 4) + 3);
 
             // Authentication uses the old key typed in the verify box, not the new keys being
             // written.
-            ret = UsbHidHelper.MFHLWrite(0, 0, mode, 1, sector, ref oldKey[0], ref blockDat[0], 16, ref NowPsw[0]);
+            ret = UsbHidHelper.MFHLWrite(0, 0, mode, 1, controlBlock, ref oldKey[0], ref blockDat[0], 16, ref NowPsw[0]);
             if (ret != 0)
             {
                 WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(ret, "修改密钥失败"), 1);

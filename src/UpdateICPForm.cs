@@ -291,9 +291,9 @@ namespace D300_系列发卡器
             bool endFlag = false;
             bool firstFlag = true;
             int hexAddrsss = 0;
-            uint temp1 = 0;
-            uint temp2 = 0;
-            uint temp3 = 0;
+            uint recordLength = 0;
+            uint recordAddr = 0;
+            uint recordType = 0;
             uint hexHighAddr = 0;
             uint minBlockLogicalAddr = 0;
             uint maxBlockLogicalAddr = 0;
@@ -320,11 +320,11 @@ namespace D300_系列发卡器
 
                 // Record layout: length at 1..2, 16-bit address at 3..6, record type at 7..8, data
                 // from 9, and the record checksum after the data.
-                temp1 = HexStringtoDec(charData, 1, 2);
-                temp2 = HexStringtoDec(charData, 3, 4);
-                temp3 = HexStringtoDec(charData, 7, 2);
+                recordLength = HexStringtoDec(charData, 1, 2);
+                recordAddr = HexStringtoDec(charData, 3, 4);
+                recordType = HexStringtoDec(charData, 7, 2);
 
-                switch (temp3)
+                switch (recordType)
                 {
                     case 0:
                         // Type 2 (extended segment) shifts the base left by 4; type 4 (extended
@@ -333,31 +333,31 @@ namespace D300_系列发卡器
                         // 0x08000100.
                         if (hexAddrsss == 2)
                         {
-                            temp2 = ((hexHighAddr << 4) + temp2);
+                            recordAddr = ((hexHighAddr << 4) + recordAddr);
                         }
 
                         if (hexAddrsss == 4)
                         {
-                            temp2 = ((hexHighAddr << 16) + temp2);
+                            recordAddr = ((hexHighAddr << 16) + recordAddr);
                         }
 
                         if (firstFlag)
                         {
                             firstFlag = false;
-                            minBlockLogicalAddr = temp2;
-                            maxBlockLogicalAddr = temp2;
-                            maxBlockSize = temp1;
+                            minBlockLogicalAddr = recordAddr;
+                            maxBlockLogicalAddr = recordAddr;
+                            maxBlockSize = recordLength;
                         }
 
-                        if (temp2 < minBlockLogicalAddr)
+                        if (recordAddr < minBlockLogicalAddr)
                         {
-                            minBlockLogicalAddr = temp2;
+                            minBlockLogicalAddr = recordAddr;
                         }
 
-                        if (temp2 > maxBlockLogicalAddr)
+                        if (recordAddr > maxBlockLogicalAddr)
                         {
-                            maxBlockLogicalAddr = temp2;
-                            maxBlockSize = temp1;
+                            maxBlockLogicalAddr = recordAddr;
+                            maxBlockSize = recordLength;
                         }
 
                         break;
@@ -415,35 +415,35 @@ namespace D300_系列发卡器
                     break;
                 }
 
-                temp1 = HexStringtoDec(charData, 1, 2);
-                temp2 = HexStringtoDec(charData, 3, 4);
-                temp3 = HexStringtoDec(charData, 7, 2);
+                recordLength = HexStringtoDec(charData, 1, 2);
+                recordAddr = HexStringtoDec(charData, 3, 4);
+                recordType = HexStringtoDec(charData, 7, 2);
 
-                switch (temp3)
+                switch (recordType)
                 {
                     case 0:
                         // The record checksum covers the length, both address bytes, the type and
                         // every data byte. The stored value must equal the two's complement of
                         // that byte sum.
-                        tempRecord = (byte)temp1;
-                        tempRecord += (byte)(temp2 >> 8);
-                        tempRecord += (byte)temp2;
-                        tempRecord += (byte)temp3;
+                        tempRecord = (byte)recordLength;
+                        tempRecord += (byte)(recordAddr >> 8);
+                        tempRecord += (byte)recordAddr;
+                        tempRecord += (byte)recordType;
 
                         if (hexAddrsss == 2)
                         {
-                            temp2 = ((hexHighAddr << 4) + temp2);
+                            recordAddr = ((hexHighAddr << 4) + recordAddr);
                         }
 
                         if (hexAddrsss == 4)
                         {
-                            temp2 = ((hexHighAddr << 16) + temp2);
+                            recordAddr = ((hexHighAddr << 16) + recordAddr);
                         }
 
                         // Rejects any record that would land outside the fixed buffer, measured
                         // from the lowest address found in the first pass.
-                        if (((temp2 - minBlockLogicalAddr) >= MAX_BIN_FILE_SIZE) ||
-                            ((temp2 - minBlockLogicalAddr + temp1) > MAX_BIN_FILE_SIZE))
+                        if (((recordAddr - minBlockLogicalAddr) >= MAX_BIN_FILE_SIZE) ||
+                            ((recordAddr - minBlockLogicalAddr + recordLength) > MAX_BIN_FILE_SIZE))
                         {
                             reader.Close();
                             fileStream.Close();
@@ -455,12 +455,12 @@ namespace D300_系列发卡器
                         uint j = 0;
                         int seek = 9;
 
-                        for (i = temp1, j = 0; j < i; j++)
+                        for (i = recordLength, j = 0; j < i; j++)
                         {
                             tempData = (byte)(HexStringtoDec(charData, seek, 2));
-                            mBinFileData[temp2 - minBlockLogicalAddr] = tempData;
+                            mBinFileData[recordAddr - minBlockLogicalAddr] = tempData;
                             tempRecord += tempData;
-                            temp2++;
+                            recordAddr++;
                             seek += 2;
                         }
 

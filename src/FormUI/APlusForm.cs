@@ -34,33 +34,33 @@ namespace D300_系列发卡器.FormUI
         private void mBtnRead_Click(object sender, EventArgs e)
         {
             var start = Convert.ToByte(mComReadPage.Text.Trim());
-            var num = Convert.ToByte(mComBlockCount.Text.Trim());
+            var pageCount = Convert.ToByte(mComBlockCount.Text.Trim());
             var buffer = new byte[255];
             byte length = 0;
             // The reader fills one shared 255-byte buffer starting at buffer[0]; the last argument
             // passes that capacity. The returned length is not used, because the row count comes
-            // from num.
-            var num2 = UsbHidHelper.ReadAPlus(0, start, num, ref buffer[0], ref length, 255);
-            if (num2 != 0)
+            // from pageCount.
+            var ret = UsbHidHelper.ReadAPlus(0, start, pageCount, ref buffer[0], ref length, 255);
+            if (ret != 0)
             {
                 // The list is cleared on failure too, so rows from an earlier read are never shown
                 // beside an error.
                 mListUID.Items.Clear();
-                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(num2, "读卡失败 ！"), 1);
+                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(ret, "读卡失败 ！"), 1);
                 return;
             }
             WriteLogcat("读卡成功 ！", 0);
             mListUID.Items.Clear();
-            var num3 = 0;
+            var pageIndex = 0;
             // Each page fills 4 bytes of the buffer in order, so page start + n is printed from
             // buffer offset n*4; with start 9 and count 3, pages 9, 10 and 11 come from offsets 0,
             // 4 and 8.
-            for (var i = start; i < start + num; i++)
+            for (var i = start; i < start + pageCount; i++)
             {
-                var value = new SkinListBoxItem("      第" + (start + num3) + "页 :    " + Util.ByteArrayToString(buffer, num3*4, 4),
+                var value = new SkinListBoxItem("      第" + (start + pageIndex) + "页 :    " + Util.ByteArrayToString(buffer, pageIndex*4, 4),
                     Resources.items2);
                 mListUID.Items.Add(value);
-                num3++;
+                pageIndex++;
             }
         }
 
@@ -90,14 +90,14 @@ namespace D300_系列发卡器.FormUI
         {
             var start = Convert.ToInt32(mComReadPage.Text.Trim());
             mComBlockCount.Items.Clear();
-            int num2;
+            int j;
             var i = 1;
             if ((start >= 2) && (start <= 7))
             {
                 // Start 2..7 offers counts 1..(8 - start), so a read never passes page 7; for
                 // start 3 that is 1..5, ending at page 7. Other starts offer 1..(16 - start),
                 // ending at page 15.
-                for (num2 = 0; num2 <= (8 - start)-1; num2++)
+                for (j = 0; j <= (8 - start)-1; j++)
                 {
                     mComBlockCount.Items.Add(i.ToString());
                     i++;
@@ -105,7 +105,7 @@ namespace D300_系列发卡器.FormUI
             }
             else
             {
-                for (num2 = 0; num2 <= (16 - start)-1; num2++)
+                for (j = 0; j <= (16 - start)-1; j++)
                 {
                     mComBlockCount.Items.Add(i.ToString());
                     i++;
@@ -136,10 +136,10 @@ namespace D300_系列发卡器.FormUI
                 }
                 // Loads the key into the reader only; nothing on the tag changes. Compare
                 // mBtnChangeKey_Click, which writes to the tag.
-                var num = UsbHidHelper.APlusLoadKey(0, ref key[0], 4);
-                if (num != 0)
+                var ret = UsbHidHelper.APlusLoadKey(0, ref key[0], 4);
+                if (ret != 0)
                 {
-                    WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(num, "下载密钥失败 ！"), 1);
+                    WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(ret, "下载密钥失败 ！"), 1);
                 }
                 else
                 {
@@ -168,10 +168,10 @@ namespace D300_系列发卡器.FormUI
                 }
                 var start = Convert.ToByte(mComWritePage.Text.Trim());
                 // Writes exactly one page of 4 bytes at the chosen page.
-                var num2 = UsbHidHelper.WriteAPlus(0, start, 1, ref buffer[0], 4);
-                if (num2 != 0)
+                var ret = UsbHidHelper.WriteAPlus(0, start, 1, ref buffer[0], 4);
+                if (ret != 0)
                 {
-                    WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(num2, "写卡失败 ！"), 1);
+                    WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(ret, "写卡失败 ！"), 1);
                 }
                 else
                 {
@@ -186,13 +186,13 @@ namespace D300_系列发卡器.FormUI
             byte uidLength = 0;
             // The UID is shown using only the uidLength bytes the reader reports, not the whole
             // 255-byte buffer.
-            var num = UsbHidHelper.GetAPlusUID(0, ref pUidBuffer[0], ref uidLength, 255);
-            if (num != 0)
+            var ret = UsbHidHelper.GetAPlusUID(0, ref pUidBuffer[0], ref uidLength, 255);
+            if (ret != 0)
             {
                 // The box is cleared on failure so an old card number is not left next to the
                 // error.
                 mTextUID.Text = "";
-                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(num, "读取卡号失败 ！"), 1);
+                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(ret, "读取卡号失败 ！"), 1);
             }
             else
             {
@@ -221,10 +221,10 @@ namespace D300_系列发卡器.FormUI
                 }
                 // Page 8 is written as a single 4-byte page; the new key goes there through the
                 // ordinary page write rather than APlusLoadKey.
-                var num = UsbHidHelper.WriteAPlus(0, 8, 1, ref buffer[0], 4);
-                if (num != 0)
+                var ret = UsbHidHelper.WriteAPlus(0, 8, 1, ref buffer[0], 4);
+                if (ret != 0)
                 {
-                    WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(num, "修改密钥失败 ！"), 1);
+                    WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(ret, "修改密钥失败 ！"), 1);
                 }
                 else
                 {
