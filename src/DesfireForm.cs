@@ -335,8 +335,8 @@ namespace D300_系列发卡器
             byte cryMode = 0;
             byte keyNum = 0;
             byte keySet = 0;
-            byte keyVer = 0;
             byte keyNo = 0;
+            byte keyVer = 0;
             // 检查是否选择加密模式
             if (this.mRadioBtnDES.Checked)
             {
@@ -355,7 +355,7 @@ namespace D300_系列发卡器
                 // Convert.ToByte rejects anything outside 0-255, and the catch reports that as
                 // non-numeric. Values from 14 to 255 get past this line and are turned away by the
                 // range check below.
-                keyVer = Convert.ToByte(this.mTextKeyNo.Text.Trim());
+                keyNo = Convert.ToByte(this.mTextKeyNo.Text.Trim());
             }
             catch (Exception)
             {
@@ -364,7 +364,7 @@ namespace D300_系列发卡器
             }
             // This limit keeps the key number within 0-13 so that shifting it into the high nibble
             // of keySet cannot spill past 8 bits.
-            if (keyVer > 13)
+            if (keyNo > 13)
             {
                 MyMessageBox.ShowError("子应用密钥编号错误，请输入0-13之间数字！！！！！！！！！！！！");
                 return;
@@ -404,21 +404,21 @@ namespace D300_系列发卡器
                 keySet |= 1;
             }
             // keySet ends up with the value read from the "key number" box in its high nibble and
-            // the four setting checkboxes in its low nibble. The number is held in keyVer. For
+            // the four setting checkboxes in its low nibble. The number is held in keyNo. For
             // example, key number 2 with settings 1 and 4 checked gives (2 << 4) | 0x09 = 0x29.
             // Because the range check above caps it at 13, the shift always fits in a byte.
-            keySet = (byte)((keyVer << 4) | keySet);
+            keySet = (byte)((keyNo << 4) | keySet);
             // 检查密钥版本编辑框
             try
             {
-                keyNo = Convert.ToByte(this.mTextVersion.Text.Trim());
+                keyVer = Convert.ToByte(this.mTextVersion.Text.Trim());
             }
             catch (Exception)
             {
                 MyMessageBox.ShowError("子应用密钥版本号错误，请输入数字 ！");
                 return;
             }
-            if (keyNo > 13)
+            if (keyVer > 13)
             {
                 MyMessageBox.ShowError("子应用密钥版本号错误，请输入0-13之间数字！！！！！！！！！！！！");
                 return;
@@ -441,7 +441,7 @@ namespace D300_系列发卡器
                 return;
             }
             // 创建子应用
-            ret = UsbHidHelper.DesfireHLCreateApplication(0, 1, 0, ref masterKeyByte[0], appid, keySet, cryMode, keyNo, ref subAppMasterKeyByte[0], keyNum);
+            ret = UsbHidHelper.DesfireHLCreateApplication(0, 1, 0, ref masterKeyByte[0], appid, keySet, cryMode, keyVer, ref subAppMasterKeyByte[0], keyNum);
             if (ret != 0)
             {
                 this.WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(ret, "创建子应用失败 ！"), 1);

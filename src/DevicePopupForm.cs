@@ -261,11 +261,11 @@ namespace D300_系列发卡器
         {
             if (e.Button != MouseButtons.Left) { return; }
 
-            byte[] sSendbuffer = new byte[255];
+            byte[] sRecvbuffer = new byte[255];
             byte Len = 0;
             // The reply uses the same byte order as the set command. Len is never checked, so
             // bytes the device did not fill stay 0 and read back as disabled.
-            int iRet = UsbHidHelper.GetReaderSupportCard(0, ref sSendbuffer[0], ref Len, 255);
+            int iRet = UsbHidHelper.GetReaderSupportCard(0, ref sRecvbuffer[0], ref Len, 255);
             if (iRet != 0)
             {
                 WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iRet, "获取支持卡片类型失败"), 1);
@@ -275,7 +275,7 @@ namespace D300_系列发卡器
             WriteLogcat("获取支持卡片类型成功",0);
 
             // Only a value of exactly 1 counts as enabled; any other byte unticks the box.
-            if (sSendbuffer[0] == 1)
+            if (sRecvbuffer[0] == 1)
             {
                 mCBtnTypeA1.Checked = true;
             }
@@ -283,7 +283,7 @@ namespace D300_系列发卡器
             {
                 mCBtnTypeA1.Checked = false;
             }
-            if (sSendbuffer[1] == 1)
+            if (sRecvbuffer[1] == 1)
             {
                 mCBtnTypeB1.Checked = true;
             }
@@ -291,7 +291,7 @@ namespace D300_系列发卡器
             {
                 mCBtnTypeB1.Checked = false;
             }
-            if (sSendbuffer[2] == 1)
+            if (sRecvbuffer[2] == 1)
             {
                 mCBtn156931.Checked = true;
             }
@@ -299,7 +299,7 @@ namespace D300_系列发卡器
             {
                 mCBtn156931.Checked = false;
             }
-            if (sSendbuffer[3] == 1)
+            if (sRecvbuffer[3] == 1)
             {
                 mCBtnFeclia1.Checked = true;
             }
@@ -307,7 +307,7 @@ namespace D300_系列发卡器
             {
                 mCBtnFeclia1.Checked = false;
             }
-            if (sSendbuffer[4] == 1)
+            if (sRecvbuffer[4] == 1)
             {
                 mCBtnHIDClass1.Checked = true;
             }

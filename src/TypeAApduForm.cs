@@ -110,7 +110,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -134,7 +134,7 @@ namespace D300_系列发卡器
             CommandData[CommandData.Length - 2] = 0x3F;
             CommandData[CommandData.Length - 1] = 0x00;
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -146,7 +146,7 @@ namespace D300_系列发卡器
 
             // A first status byte of 0x90 is treated as success. The status word is the last two
             // bytes of the response.
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("选择文件失败 ！", 1);
             }
@@ -155,7 +155,7 @@ namespace D300_系列发卡器
                 WriteLogcat("选择文件成功 ！", 0);
             }
 
-            mTextResult1.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult1.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
 
         }
 
@@ -171,7 +171,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -189,7 +189,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -199,7 +199,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("获取随机数失败 ！", 1);
             }
@@ -209,13 +209,13 @@ namespace D300_系列发卡器
 
                 // Only the first 8 response bytes are kept as the challenge for external
                 // authentication. The text box still shows every data byte before the status word.
-                Array.Copy(SendBuff, 0, mRandom, 0, 8);
+                Array.Copy(RecvBuff, 0, mRandom, 0, 8);
             }
 
-            mTextResult2.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult2.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
             // Everything before the two status bytes is shown as the random number. On failure
             // this is usually empty.
-            mTextRandom.Text = Util.ByteArrayToString(SendBuff, 0, RevLen - 2);
+            mTextRandom.Text = Util.ByteArrayToString(RecvBuff, 0, RevLen - 2);
         }
 
 
@@ -231,7 +231,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -265,7 +265,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -274,7 +274,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("外部认证失败 ！", 1);
             }
@@ -283,7 +283,7 @@ namespace D300_系列发卡器
                 WriteLogcat("外部认证成功 ！", 0);
             }
 
-            mTextResult3.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult3.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -315,7 +315,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -324,10 +324,10 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("格式化卡片失败 ！", 1);
-                mTextResult4.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+                mTextResult4.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
                 // On failure the status is shown and the method returns, so the success log line
                 // never appears.
                 return;
@@ -337,7 +337,7 @@ namespace D300_系列发卡器
                 WriteLogcat("格式化卡片成功 ！", 0);
             }
 
-            mTextResult4.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult4.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
 
 
         }
@@ -354,7 +354,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -371,7 +371,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -380,7 +380,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("创建密钥文件失败 ！", 1);
             }
@@ -389,7 +389,7 @@ namespace D300_系列发卡器
                 WriteLogcat("创建密钥文件成功 ！", 0);
             }
 
-            mTextResult5.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult5.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
 
         }
 
@@ -405,7 +405,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -422,7 +422,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -431,7 +431,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("导入主密钥失败 ！", 1);
                 // On failure this returns before the status is shown, so mTextResult6 keeps its
@@ -443,7 +443,7 @@ namespace D300_系列发卡器
                 WriteLogcat("导入主密钥成功 ！", 0);
             }
 
-            mTextResult6.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult6.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
 
         }
 
@@ -498,7 +498,7 @@ namespace D300_系列发卡器
         private void CreateSubApplication()
         {
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -516,7 +516,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -527,10 +527,10 @@ namespace D300_系列发卡器
 
             // These steps need both status bytes to be 90 00, while the single-step buttons look
             // only at the first byte.
-            if (SendBuff[RevLen - 2] != 0x90 || SendBuff[RevLen - 1] != 0x00)
+            if (RecvBuff[RevLen - 2] != 0x90 || RecvBuff[RevLen - 1] != 0x00)
             {
                 WriteLogcat("创建子应用目录失败 ！", 1);
-                mTextResult7.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+                mTextResult7.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
                 return;
             }
 
@@ -551,7 +551,7 @@ namespace D300_系列发卡器
             CommandData[CommandData.Length - 2] = 0x3f;
             CommandData[CommandData.Length - 1] = 0x01;
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -560,10 +560,10 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90 || SendBuff[RevLen - 1] != 0x00)
+            if (RecvBuff[RevLen - 2] != 0x90 || RecvBuff[RevLen - 1] != 0x00)
             {
                 WriteLogcat("选择子应用目录失败 ！", 1);
-                mTextResult7.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+                mTextResult7.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
                 return;
             }
 
@@ -579,7 +579,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -588,10 +588,10 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90 || SendBuff[RevLen - 1] != 0x00)
+            if (RecvBuff[RevLen - 2] != 0x90 || RecvBuff[RevLen - 1] != 0x00)
             {
                 WriteLogcat("创建子应用目录密钥文件失败 ！", 1);
-                mTextResult7.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+                mTextResult7.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
                 return;
             }
 
@@ -612,7 +612,7 @@ namespace D300_系列发卡器
             // already been checked as 32 hex characters, which is 16 bytes.
             Array.Copy(m3F01ExternKey, 0, CommandData, 10, 16);
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -621,10 +621,10 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90 || SendBuff[RevLen - 1] != 0x00)
+            if (RecvBuff[RevLen - 2] != 0x90 || RecvBuff[RevLen - 1] != 0x00)
             {
                 WriteLogcat("子应用目录导入密钥失败 ！", 1);
-                mTextResult7.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+                mTextResult7.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
                 return;
             }
             else
@@ -632,7 +632,7 @@ namespace D300_系列发卡器
                 WriteLogcat("导入主密钥成功 ！", 0);
             }
 
-            mTextResult7.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult7.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
 
             // Authentication starts after the load step's status has been shown, using the key
             // just loaded.
@@ -647,7 +647,7 @@ namespace D300_系列发卡器
         {
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -665,7 +665,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -673,17 +673,17 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("获取随机数失败 ！", 1);
-                mTextResult7.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+                mTextResult7.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
                 return;
             }
             else
             {
                 // A fresh challenge overwrites mRandom. Afterwards the master-file "external auth"
                 // button would encrypt this challenge, not one it fetched itself.
-                Array.Copy(SendBuff, 0, mRandom, 0, 8);
+                Array.Copy(RecvBuff, 0, mRandom, 0, 8);
             }
 
 
@@ -709,7 +709,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -718,10 +718,10 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90 || SendBuff[RevLen - 1] != 0x00)
+            if (RecvBuff[RevLen - 2] != 0x90 || RecvBuff[RevLen - 1] != 0x00)
             {
                 WriteLogcat("子应用外部认证失败 ！", 1);
-                mTextResult7.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+                mTextResult7.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
                 return;
             }
 
@@ -794,7 +794,7 @@ namespace D300_系列发卡器
 
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -819,7 +819,7 @@ namespace D300_系列发卡器
             CommandData[7] = m3F01BinFileOper[2];
 
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -828,7 +828,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 1] != 0x00 || SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 1] != 0x00 || RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("创建二进制文件失败 ！", 1);
             }
@@ -837,7 +837,7 @@ namespace D300_系列发卡器
                 WriteLogcat("创建二进制文件成功 ！", 0);
             }
 
-            mTextResult8.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult8.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
         }
 
 
@@ -852,7 +852,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -898,7 +898,7 @@ namespace D300_系列发卡器
             CommandData[CommandData.Length - 2] = 0x00;
             CommandData[CommandData.Length - 1] = ByteData[0];
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -907,7 +907,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("选择二进制文件失败 ！", 1);
             }
@@ -916,7 +916,7 @@ namespace D300_系列发卡器
                 WriteLogcat("选择二进制文件成功 ！", 0);
             }
 
-            mTextResult9.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult9.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
 
         }
 
@@ -932,7 +932,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -978,7 +978,7 @@ namespace D300_系列发卡器
 
             CommandData[CommandData.Length - 1] = m3F01BinFileOper[0];
 
-            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref SendBuff[0], ref RevLen, 255);
+            ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0], (byte)CommandData.Length, ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -988,17 +988,17 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("读二进制文件失败 ！", 1);
             }
             else
             {
                 WriteLogcat("读二进制文件成功 ！", 0);
-                mTextRead.Text = Util.ByteArrayToString(SendBuff, 0, RevLen - 2);
+                mTextRead.Text = Util.ByteArrayToString(RecvBuff, 0, RevLen - 2);
             }
 
-            mTextResult10.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult10.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
 
         }
 
@@ -1015,7 +1015,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -1077,7 +1077,7 @@ namespace D300_系列发卡器
 
             ret = UsbHidHelper.TypeAApduTransfer(0, ref WriteAllData[0],
                                                  (byte)(CommandData.Length + WriteData.Length),
-                                                 ref SendBuff[0], ref RevLen, 255);
+                                                 ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -1086,7 +1086,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (SendBuff[RevLen - 2] != 0x90)
+            if (RecvBuff[RevLen - 2] != 0x90)
             {
                 WriteLogcat("写二进制文件失败 ！", 1);
             }
@@ -1095,7 +1095,7 @@ namespace D300_系列发卡器
                 WriteLogcat("写二进制文件成功 ！", 0);
             }
 
-            mTextResult10.Text = Util.ByteArrayToString(SendBuff, RevLen - 2, 2);
+            mTextResult10.Text = Util.ByteArrayToString(RecvBuff, RevLen - 2, 2);
         }
 
 
@@ -1140,7 +1140,7 @@ namespace D300_系列发卡器
                 return;
 
             int ret = 0;
-            byte[] SendBuff = new byte[255];
+            byte[] RecvBuff = new byte[255];
             byte RevLen = 0;
 
             //命令发送缓冲区数据
@@ -1178,7 +1178,7 @@ namespace D300_系列发卡器
 
             ret = UsbHidHelper.TypeAApduTransfer(0, ref CommandData[0],
                                                  (byte)CommandData.Length,
-                                                 ref SendBuff[0], ref RevLen, 255);
+                                                 ref RecvBuff[0], ref RevLen, 255);
 
             if (ret != 0)
             {
@@ -1192,7 +1192,7 @@ namespace D300_系列发卡器
             // Unlike the fixed-command buttons, this shows the whole response including its
             // trailing status bytes. Only a driver error counts as a failure; a card error status
             // is still logged as sent successfully.
-            mTextApduCmdReturn.Text = Util.ByteArrayToString(SendBuff, 0, RevLen);
+            mTextApduCmdReturn.Text = Util.ByteArrayToString(RecvBuff, 0, RevLen);
 
         }
 
