@@ -398,7 +398,7 @@ namespace D300_系列发卡器
                 }
             // All parameters are passed on every call. Fields that do not belong to the chosen
             // type carry the zeros set earlier.
-            Ret = (Int32)UsbHidHelper.DesfireHLCreateFile(0, 1, AppID_T, KeyNO_App,  
+            Ret = UsbHidHelper.DesfireHLCreateFile(0, 1, AppID_T, KeyNO_App,  
                 FileAccessType, ref MasterKey[0], (byte)FileID_C, FileType, FileWrMode, ReadWriteKeyNO, 
                 WriteKeyNO, FileSize, FileMinVal, FileMaxVal, FileInitVal, 
                FileIscred, FileLogicRecordSize, FileLogicRecordNum);
@@ -574,7 +574,7 @@ namespace D300_系列发卡器
             Byte buftotal = 128;
             Byte bufnum = 0;
             Byte[] bufid = new Byte[buftotal];
-            Ret = (Int32)UsbHidHelper.DesfireHLGetFile(0, 1, AppID_T, KeyNO_App,
+            Ret = UsbHidHelper.DesfireHLGetFile(0, 1, AppID_T, KeyNO_App,
                 FileAccessType, ref MasterKey[0], ref bufnum, ref bufid[0], buftotal);
 
             if (Ret != 0)
@@ -708,7 +708,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            Ret = (Int32)UsbHidHelper.DesfireHLDeleteFile(0, 1, AppID_T, KeyNO_App, FileAccessType, ref MasterKey[0],
+            Ret = UsbHidHelper.DesfireHLDeleteFile(0, 1, AppID_T, KeyNO_App, FileAccessType, ref MasterKey[0],
                 FileID_T);
 
             if (Ret != 0)
@@ -976,7 +976,7 @@ namespace D300_系列发卡器
                 return;
             }
             // FileVal starts at zero and is shown only when the call returns 0.
-            Ret = (Int32)UsbHidHelper.DesfireHLGetValue(0, 1, AppID_T, KeyNO_App, 
+            Ret = UsbHidHelper.DesfireHLGetValue(0, 1, AppID_T, KeyNO_App, 
                 FileAccessType, ref MasterKey[0], (Byte)FileID_T, FileWRMode, ref FileVal);
 
             if (Ret != 0)

@@ -727,9 +727,9 @@ namespace D300_系列发卡器
         {
 
             this.mCommBlock.Items.AddRange(new object[]{" -- 请选择块数量 --", "1", "2", "3", "4"});
-            this.mCommSetor.Items.Add((object)" -- 请选择扇区号 --");
-            this.mComSectorValue.Items.Add((object)" -- 请选择扇区号 --");
-            this.mComChangeKeySector.Items.Add((object)" -- 请选择扇区号 --");
+            this.mCommSetor.Items.Add(" -- 请选择扇区号 --");
+            this.mComSectorValue.Items.Add(" -- 请选择扇区号 --");
+            this.mComChangeKeySector.Items.Add(" -- 请选择扇区号 --");
             // Sixteen sectors, 0–15, are listed after the prompt item in each sector box.
             for (int i = 0; i < 16; i++)
             {

@@ -699,7 +699,7 @@ namespace D300_系列发卡器
             // each, the scan gives up after roughly ten minutes.
             while (timeout > 0)
             {
-                resultCode = (int)UsbHidHelper.USBHidInitCommunicate();
+                resultCode = UsbHidHelper.USBHidInitCommunicate();
                 if (resultCode == UpdateHelper.SUCCESS)
                 {
                     break;

@@ -77,8 +77,7 @@ namespace D300_系列发卡器
             {
                 return;
             }
-            object obj = this.mLockObject;
-            lock (obj)
+            lock (this.mLockObject)
             {
                 // The same button starts a scan or, while one runs, asks it to stop.
                 if (!this.mStopScan)
@@ -162,8 +161,7 @@ namespace D300_系列发卡器
         {
             if (base.InvokeRequired)
             {
-                object obj = this.mLockObject;
-                lock (obj)
+                lock (this.mLockObject)
                 {
                     if (this.mIsClosing)
                     {
@@ -232,8 +230,7 @@ namespace D300_系列发卡器
 
         private void UsbConnectForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            object obj = this.mLockObject;
-            lock (obj)
+            lock (this.mLockObject)
             {
                 this.mIsClosing = true;
                 // The scan ends at the end of its pass.
