@@ -111,7 +111,7 @@ namespace D300_系列发卡器
             // A new message restarts this 2-second window, so the text clears 2 s after the latest
             // message, not the first.
             mTimer2.Interval = 2000;
-            mTimer2.Elapsed += new ElapsedEventHandler(mTimer1_Tick);
+            mTimer2.Elapsed += new ElapsedEventHandler(mTimer2_Elapsed);
 
             mLabTiTle.Text = "DRABERIO A6（D249）";
             mLabSigTitle.Text = "IC、ID 读卡";
@@ -350,7 +350,7 @@ namespace D300_系列发卡器
         /// Runs on a thread-pool thread. The timer is stopped first, so the clear happens once per
         /// message burst, then the UI update is marshalled by WriteLogcat().
         /// </summary>
-        private void mTimer1_Tick(object sender, System.Timers.ElapsedEventArgs e)
+        private void mTimer2_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             mTimer2.Enabled = false;
             mTimer2.Stop();

@@ -11,7 +11,7 @@ namespace D300_系列发卡器
         private object mLockObject = new object();
         private System.Timers.Timer mTimer2 = new System.Timers.Timer();
 
-        private bool mStopScan;
+        private bool mIsScanning;
         private bool mIsClosing;
         private Thread mScanThread;
 
@@ -47,7 +47,7 @@ namespace D300_系列发卡器
             mTimer2.Interval = 2000;
             // Elapsed runs on a thread-pool thread, so the tick handler goes through the invoking
             // clear method to touch the label.
-            mTimer2.Elapsed += new ElapsedEventHandler(mTimer1_Tick);
+            mTimer2.Elapsed += new ElapsedEventHandler(mTimer2_Elapsed);
         }
 
         private void mPBtnCon_MouseUp(object sender, MouseEventArgs e)
@@ -58,15 +58,15 @@ namespace D300_系列发卡器
                 lock (mLockObject)
                 {
                     //开始扫描
-                    if (!mStopScan)
+                    if (!mIsScanning)
                     {
                         Thread thread = new Thread(ThreadScanDevice);
                         mProLoading.Show();
                         mLabCon.Text = "停   止";
                         mLabCon.ForeColor = Color.Red;
                         // Set before Start so the new thread's first stop check sees the scan as
-                        // running; in this handler true means a scan is active.
-                        mStopScan = true;
+                        // running.
+                        mIsScanning = true;
                         // A stopped scan that has not yet seen the stop goes on as this scan.
                         if (mScanThread == null || !mScanThread.IsAlive)
                         {
@@ -76,7 +76,7 @@ namespace D300_系列发卡器
                     }
                     else //停止扫描
                     {
-                        mStopScan = false;
+                        mIsScanning = false;
                         mLabCon.Text = "连   接";
                         mLabCon.ForeColor = Color.DimGray;
                     }
@@ -131,7 +131,7 @@ namespace D300_系列发卡器
                 }
 
                 //用户手动停止扫描
-                if (!mStopScan)
+                if (!mIsScanning)
                 {
                     this.ShowConnectedState(3);
                     break;
@@ -202,9 +202,9 @@ namespace D300_系列发卡器
                 mPBtnCon.Enabled = true;
             }
 
-            // Clearing mStopScan here returns the button to its connect role, so the next click
+            // Clearing mIsScanning here returns the button to its connect role, so the next click
             // starts a new scan instead of sending a stop.
-            mStopScan = false;
+            mIsScanning = false;
 
             mProLoading.Hide();
         }
@@ -282,7 +282,7 @@ namespace D300_系列发卡器
             mTimer2.Start();
         }
 
-        private void mTimer1_Tick(object sender, ElapsedEventArgs e)
+        private void mTimer2_Elapsed(object sender, ElapsedEventArgs e)
         {
             // One-shot: stopped on each tick, so the message clears once until the next write
             // starts it again.

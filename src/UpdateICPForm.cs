@@ -30,7 +30,7 @@ namespace D300_系列发卡器
         private static uint MAX_BIN_FILE_SIZE = 2080768;
         private string mTitle;
         private Boolean mIsOpenFile;
-        private Boolean mStopScan;
+        private Boolean mIsUpdating;
         private bool mIsClosing;
         private int mDeviceType = -1;
         /// <summary>
@@ -626,11 +626,11 @@ namespace D300_系列发卡器
                 return;
             }
 
-            // mStopScan doubles as the "running" flag. The worker reads it under this lock, so
-            // setting it inside the lock orders start and stop against the worker's checks.
+            // The worker reads mIsUpdating under this lock, so setting it inside the lock orders
+            // start and stop against the worker's checks.
             lock (this.mLockObject)
             {
-                if (mStopScan == false)
+                if (mIsUpdating == false)
                 {
                     if (mIsOpenFile == false)
                     {
@@ -647,7 +647,7 @@ namespace D300_系列发卡器
                     mLabParcent.Visible = true;
                     // The flag is set after the worker starts but before the lock is released. The
                     // worker only reads it under the lock, so it sees true.
-                    this.mStopScan = true;
+                    this.mIsUpdating = true;
                     this.mBtnStartICP.Text = "停 止 升 级";
                     this.mBtnStartICP.ForeColor = Color.Red;
                     mBtnOpenFile.Enabled = false;
@@ -657,7 +657,7 @@ namespace D300_系列发卡器
                 }
                 else
                 {
-                    this.mStopScan = false;
+                    this.mIsUpdating = false;
                     this.mBtnStartICP.Text = "开 始 升 级";
                     this.mBtnStartICP.ForeColor = Color.White;
                     mRolbar.Hide();
@@ -709,7 +709,7 @@ namespace D300_系列发卡器
                 // so a stop click ends the scan within about one 200 ms step.
                 lock (mLockObject)
                 {
-                    if (mStopScan == false)
+                    if (mIsUpdating == false)
                     {
                         WriteLogcat("停止扫描 ... ...", 1);
                         return;
@@ -906,7 +906,7 @@ namespace D300_系列发卡器
 
                         lock (mLockObject)
                         {
-                            if (mStopScan == false)
+                            if (mIsUpdating == false)
                             {
                                 WriteLogcat("停止升级 ... ...", 1);
                                 return;
@@ -964,7 +964,7 @@ namespace D300_系列发卡器
                     // undone once it has started.
                     lock (mLockObject)
                     {
-                        if (mStopScan == false)
+                        if (mIsUpdating == false)
                         {
                             WriteLogcat("停止升级 ... ...", 1);
                             return;
@@ -997,7 +997,7 @@ namespace D300_系列发卡器
                     // returns.
                     lock (mLockObject)
                     {
-                        if (mStopScan == false)
+                        if (mIsUpdating == false)
                         {
                             WriteLogcat("停止扫描 ... ...", 1);
                             return;
@@ -1084,7 +1084,7 @@ namespace D300_系列发卡器
 
                         lock (mLockObject)
                         {
-                            if (mStopScan == false)
+                            if (mIsUpdating == false)
                             {
                                 WriteLogcat("停止升级 ... ...", 1);
                                 return;
@@ -1139,7 +1139,7 @@ namespace D300_系列发卡器
 
                     lock (mLockObject)
                     {
-                        if (mStopScan == false)
+                        if (mIsUpdating == false)
                         {
                             WriteLogcat("停止升级 ... ...", 1);
                             return;
@@ -1215,7 +1215,7 @@ namespace D300_系列发卡器
             {
                 lock (mLockObject)
                 {
-                    mStopScan = false;
+                    mIsUpdating = false;
                     mBtnOpenFile.Enabled = true;
                     this.mBtnStartICP.Text = "开 始 升 级";
                     this.mBtnStartICP.ForeColor = Color.White;
@@ -1373,7 +1373,7 @@ namespace D300_系列发卡器
         {
             lock (mLockObject)
             {
-                mStopScan = false;
+                mIsUpdating = false;
                 mIsClosing = true;
             }
             Thread.Sleep(50);

@@ -20,7 +20,7 @@ namespace D300_系列发卡器
         /// True while a scan is running. The button handler clears it to ask the scan thread to
         /// stop.
         /// </summary>
-        private bool mStopScan;
+        private bool mIsScanning;
 
         /// <summary>
         /// Set under mLockObject when closing starts, so the scan thread stops marshalling status
@@ -80,13 +80,13 @@ namespace D300_系列发卡器
             lock (this.mLockObject)
             {
                 // The same button starts a scan or, while one runs, asks it to stop.
-                if (!this.mStopScan)
+                if (!this.mIsScanning)
                 {
                     Thread thread = new Thread(new ThreadStart(this.ThreadScanDevice));
                     this.mProLoading.Show();
                     this.mBtnConDevice.Text = "停       止";
                     this.mBtnConDevice.ForeColor = System.Drawing.Color.Red;
-                    this.mStopScan = true;
+                    this.mIsScanning = true;
                     // A stopped scan that has not yet seen the stop goes on as this scan.
                     if (this.mScanThread == null || !this.mScanThread.IsAlive)
                     {
@@ -96,7 +96,7 @@ namespace D300_系列发卡器
                 }
                 else
                 {
-                    this.mStopScan = false;
+                    this.mIsScanning = false;
                     this.mBtnConDevice.Text = "连 接 设 备";
                     this.mBtnConDevice.ForeColor = System.Drawing.Color.WhiteSmoke;
                 }
@@ -142,7 +142,7 @@ namespace D300_系列发卡器
                     break;
                 }
                 // Checked only at the end of a pass, so a stop takes effect up to one sleep later.
-                if (!this.mStopScan)
+                if (!this.mIsScanning)
                 {
                     this.ShowConnectedState(3);
                     break;
@@ -218,7 +218,7 @@ namespace D300_系列发卡器
                 {
                     this.mBtnConDevice.Enabled = false;
                 }
-                this.mStopScan = false;
+                this.mIsScanning = false;
                 // The timer clears the status text after 1234 ms.
                 this.mTimer.Enabled = true;
                 this.mProLoading.Hide();
@@ -234,7 +234,7 @@ namespace D300_系列发卡器
             {
                 this.mIsClosing = true;
                 // The scan ends at the end of its pass.
-                this.mStopScan = false;
+                this.mIsScanning = false;
             }
             Thread.Sleep(20);
         }
@@ -253,7 +253,7 @@ namespace D300_系列发卡器
             }
             this.mLabJumpMainForm.ForeColor = System.Drawing.Color.FromArgb(71, 162, 255);
             // A running scan is stopped: the main window opens without it.
-            this.mStopScan = false;
+            this.mIsScanning = false;
             this.ShowMainForm();
         }
 
