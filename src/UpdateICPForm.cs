@@ -21,8 +21,8 @@ namespace D300_系列发卡器
             public uint uCodeFileSize;
             public uint uCodeFileCheckSum;
             public byte[] cFileBuffer;
-            public string fileName;
             public string filePath;
+            public string fileName;
         }
         /// <summary>
         /// Upper bound for both a BIN file and the address span of a HEX image.
@@ -58,8 +58,8 @@ namespace D300_系列发卡器
         /// </summary>
         private void OpenBinorHexFile(object filePath)
         {
-            mHexorBinFileInformation.fileName = Path.GetFullPath((string)filePath);
-            mHexorBinFileInformation.filePath = Path.GetFileNameWithoutExtension((string)filePath);
+            mHexorBinFileInformation.filePath = Path.GetFullPath((string)filePath);
+            mHexorBinFileInformation.fileName = Path.GetFileNameWithoutExtension((string)filePath);
             // A file that is refused below leaves no file open.
             mIsOpenFile = false;
 
@@ -208,9 +208,9 @@ namespace D300_系列发卡器
                 ((mHexorBinFileInformation.uCodeFileSize % 1024)).ToString() + " K byte";
                 this.mTextStartAddr.Text = "0x" + string.Format("{0:X000}", mHexorBinFileInformation.uCodeFileStartAddr).PadLeft(4, '0');
                 // The label and the dump show the file just opened alone.
-                this.mLabReaderVersion.Text = "固件名 : " + " " + mHexorBinFileInformation.filePath;
+                this.mLabReaderVersion.Text = "固件名 : " + " " + mHexorBinFileInformation.fileName;
                 this.mRichTextBin.Clear();
-                this.mTextFileName.Text = mHexorBinFileInformation.fileName;
+                this.mTextFileName.Text = mHexorBinFileInformation.filePath;
             }
         }
 
