@@ -324,12 +324,12 @@ namespace D300_系列发卡器
                 {
                     if (1 == flag)
                     {
-                        mLabStatus.Text = logcat+" ！！！！"; ;
+                        mLabStatus.Text = logcat+" ！！！！";
                         mLabStatus.ForeColor = Color.Red;
                     }
                     else
                     {
-                        mLabStatus.Text = logcat + " ！！！！"; ;
+                        mLabStatus.Text = logcat + " ！！！！";
                         mLabStatus.ForeColor = Color.Indigo;
 
                     }

@@ -162,8 +162,8 @@ namespace D300_系列发卡器.Properties
             else
             {
                 // A model whose DisplayName is already in mDeviceList gets no new window, so a
-                // second double-click on it does nothing. Nothing in the code shown ever removes a
-                // name from the list.
+                // second double-click on it does nothing. Only D133Form's FormClosing removes a
+                // name, and always "D001", so other models stay recorded after their window closes.
                 if (mDeviceList.IndexOf(subItem.DisplayName) == -1)
                 {
                     D133Form D133Form = new D133Form(subItem, this);
