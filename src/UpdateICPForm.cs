@@ -290,7 +290,7 @@ namespace D300_系列发卡器
             string data = "";
             bool endFlag = false;
             bool firstFlag = true;
-            int hexAddrsss = 0;
+            int hexAddrType = 0;
             uint recordLength = 0;
             uint recordAddr = 0;
             uint recordType = 0;
@@ -331,12 +331,12 @@ namespace D300_系列发卡器
                         // linear) shifts it left by 16. For example, segment 0x1000 with offset
                         // 0x0010 gives 0x10010, and linear 0x0800 with offset 0x0100 gives
                         // 0x08000100.
-                        if (hexAddrsss == 2)
+                        if (hexAddrType == 2)
                         {
                             recordAddr = ((hexHighAddr << 4) + recordAddr);
                         }
 
-                        if (hexAddrsss == 4)
+                        if (hexAddrType == 4)
                         {
                             recordAddr = ((hexHighAddr << 16) + recordAddr);
                         }
@@ -365,11 +365,11 @@ namespace D300_系列发卡器
                         endFlag = true;
                         break;
                     case 2:
-                        hexAddrsss = 2;
+                        hexAddrType = 2;
                         hexHighAddr = HexStringtoDec(charData, 9, 4);
                         break;
                     case 4:
-                        hexAddrsss = 4;
+                        hexAddrType = 4;
                         hexHighAddr = HexStringtoDec(charData, 9, 4);
                         break;
                     default:
@@ -392,7 +392,7 @@ namespace D300_系列发卡器
 
             byte tempRecord = 0;
             endFlag = false;
-            hexAddrsss = 0;
+            hexAddrType = 0;
             hexHighAddr = 0;
             // The reader is rewound and the address state reset, so that the second pass decodes
             // addresses exactly as the first did.
@@ -430,12 +430,12 @@ namespace D300_系列发卡器
                         tempRecord += (byte)recordAddr;
                         tempRecord += (byte)recordType;
 
-                        if (hexAddrsss == 2)
+                        if (hexAddrType == 2)
                         {
                             recordAddr = ((hexHighAddr << 4) + recordAddr);
                         }
 
-                        if (hexAddrsss == 4)
+                        if (hexAddrType == 4)
                         {
                             recordAddr = ((hexHighAddr << 16) + recordAddr);
                         }
@@ -480,11 +480,11 @@ namespace D300_系列发卡器
                         reader.Close();
                         return true;
                     case 2:
-                        hexAddrsss = 2;
+                        hexAddrType = 2;
                         hexHighAddr = HexStringtoDec(charData, 9, 4);
                         break;
                     case 4:
-                        hexAddrsss = 4;
+                        hexAddrType = 4;
                         hexHighAddr = HexStringtoDec(charData, 9, 4);
                         break;
                     default:
@@ -679,9 +679,9 @@ namespace D300_系列发卡器
         {
             string strMsg = "";
             byte[] getData = new byte[255];
-            byte[] strSN = new byte[255];
+            byte[] chunkData = new byte[255];
             byte snLen = 0;
-            byte strLen = 0;
+            byte chunkLen = 0;
             int resultCode = 0;
             int timeout = 3000;
             int bytesSend = 0;
@@ -1022,21 +1022,21 @@ namespace D300_系列发卡器
                     {
                         if (remainBytes >= sendBytes)
                         {
-                            strLen = sendBytes;
-                            remainBytes -= (int)strLen;
+                            chunkLen = sendBytes;
+                            remainBytes -= (int)chunkLen;
                         }
                         else
                         {
                             // The last, partial chunk sends only the bytes left. For a 100-byte
                             // image the chunks start at offsets 0, 48 and 96, and bytesSend ends
                             // at 100.
-                            strLen = (byte)remainBytes;
+                            chunkLen = (byte)remainBytes;
                             remainBytes = 0;
                         }
 
-                        for (int j = 0; j < strLen; j++)
+                        for (int j = 0; j < chunkLen; j++)
                         {
-                            strSN[j] = mBinFileData[bytesSend + j];
+                            chunkData[j] = mBinFileData[bytesSend + j];
                         }
 
                         // mDeviceType above 0 (set for "D149" or the "D147D148-Boot-V1.01"
@@ -1044,11 +1044,11 @@ namespace D300_系列发卡器
                         // two branches consistent with each other.
                         if (mDeviceType > 0)
                         {
-                            resultCode = UpdateHelper.WriteFlashForTooBigFile(0, bytesSend, strLen, ref strSN[0], strLen);
+                            resultCode = UpdateHelper.WriteFlashForTooBigFile(0, bytesSend, chunkLen, ref chunkData[0], chunkLen);
                         }
                         else
                         {
-                            resultCode = UpdateHelper.WriteFlash(0, bytesSend, strLen, ref strSN[0], strLen);
+                            resultCode = UpdateHelper.WriteFlash(0, bytesSend, chunkLen, ref chunkData[0], chunkLen);
                         }
 
                         if (resultCode != UpdateHelper.SUCCESS)
@@ -1066,7 +1066,7 @@ namespace D300_系列发卡器
                             return;
                         }
 
-                        bytesSend += strLen;
+                        bytesSend += chunkLen;
 
                         // Download progress is mapped onto 5..95 so the earlier steps can use 1..5
                         // and the final steps 97..100. For example, 512 of 1024 bytes gives 5 + 45
