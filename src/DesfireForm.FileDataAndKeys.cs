@@ -20,8 +20,8 @@ namespace D300_系列发卡器
 
             int iResult = 0;
 
-            int iVal = 0;
-            UInt32 ulCreditValue = 0;
+            int iAppId = 0;
+            UInt32 ulDebitValue = 0;
 
             byte bFileNo = 0;
             byte bComm = 0;
@@ -101,7 +101,7 @@ namespace D300_系列发卡器
             {
                 // The application ID is parsed as decimal Int32 after trimming. Negative values
                 // pass this check, and only zero is rejected below.
-                iVal = Convert.ToInt32(mTextAppIDRW.Text.Trim());
+                iAppId = Convert.ToInt32(mTextAppIDRW.Text.Trim());
             }
             catch (Exception E)
             {
@@ -109,7 +109,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (iVal == 0)
+            if (iAppId == 0)
             {
                 MyMessageBox.ShowWarning("子应用ID不能为零 ！");
 
@@ -156,7 +156,7 @@ namespace D300_系列发卡器
             {
                 // Convert.ToUInt32 throws on negative or non-numeric text, so the amount is always
                 // 0..4294967295. Zero is accepted.
-                ulCreditValue = Convert.ToUInt32(mTextIncrement.Text.Trim());
+                ulDebitValue = Convert.ToUInt32(mTextIncrement.Text.Trim());
             }
             catch (Exception E)
             {
@@ -168,19 +168,19 @@ namespace D300_系列发卡器
             // The first two arguments are the same constants (0, 0x01) in every card call of this
             // form. Key type is 0 or 2 and communication mode is 0 or 3, taken from the radio
             // buttons above.
-            iResult = UsbHidHelper.DesfireHLDebit(0, 0x01, iVal, bKeyNo, bKeyType, ref aMasterKey[0],
+            iResult = UsbHidHelper.DesfireHLDebit(0, 0x01, iAppId, bKeyNo, bKeyType, ref aMasterKey[0],
 
-                                         bFileNo, bComm, ulCreditValue);
+                                         bFileNo, bComm, ulDebitValue);
 
             if (iResult != 0)
             {
                 // The second WriteLogcat argument is 1 on failure and 0 on success. The error text
                 // is built from the returned code plus the app and file numbers.
-                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"在app " + iVal.ToString() + "中， 文件 " + bFileNo.ToString() + @"扣款, 失败！！！！！！！！"), 1);
+                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"在app " + iAppId.ToString() + "中， 文件 " + bFileNo.ToString() + @"扣款, 失败！！！！！！！！"), 1);
                 return;
             }
 
-            WriteLogcat(@"在app " + iVal.ToString() + "中， 文件 " + bFileNo.ToString() + @"扣款, 成功！！！", 0);
+            WriteLogcat(@"在app " + iAppId.ToString() + "中， 文件 " + bFileNo.ToString() + @"扣款, 成功！！！", 0);
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace D300_系列发卡器
 
             #region 应用层函数
             int iResult = 0;
-            int iVal = 0;
+            int iAppId = 0;
             UInt32 ulCreditValue = 0;
             byte bCredit = 0;
 
@@ -261,7 +261,7 @@ namespace D300_系列发卡器
 
             try
             {
-                iVal = Convert.ToInt32(mTextAppIDRW.Text.Trim());
+                iAppId = Convert.ToInt32(mTextAppIDRW.Text.Trim());
             }
             catch (Exception E)
             {
@@ -269,7 +269,7 @@ namespace D300_系列发卡器
                 return;
             }
 
-            if (iVal == 0)
+            if (iAppId == 0)
             {
                 MyMessageBox.ShowWarning("子应用ID不能为零 ！");
 
@@ -342,17 +342,17 @@ namespace D300_系列发卡器
             #endregion
 
             // This call also carries the one-byte credit value after the amount.
-            iResult = UsbHidHelper.DesfireHLCredit(0, 0x01, iVal, bKeyNo, bKeyType, ref aMasterKey[0],
+            iResult = UsbHidHelper.DesfireHLCredit(0, 0x01, iAppId, bKeyNo, bKeyType, ref aMasterKey[0],
 
                                                     bFileNo, bComm, ulCreditValue, bCredit);
 
             if (iResult != 0)
             {
-                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"在app " + iVal.ToString() + "中， 文件 " + bFileNo.ToString() + @"充值, 失败！！！！！！！！"), 1);
+                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"在app " + iAppId.ToString() + "中， 文件 " + bFileNo.ToString() + @"充值, 失败！！！！！！！！"), 1);
                 return;
             }
 
-            WriteLogcat(@"在app " + iVal.ToString() + "中， 文件 " + bFileNo.ToString() + @"充值, 成功！！！", 0);
+            WriteLogcat(@"在app " + iAppId.ToString() + "中， 文件 " + bFileNo.ToString() + @"充值, 成功！！！", 0);
 
         }
         #endregion
@@ -365,7 +365,7 @@ namespace D300_系列发卡器
 
             #region 应用层函数
             int iResult = 0;
-            int iVal = 0;
+            int iAppId = 0;
             byte bFileNo = 0;
             byte bFileType = 0;
             byte bComm = 0;
@@ -431,7 +431,7 @@ namespace D300_系列发卡器
 
             try
             {
-                iVal = Convert.ToInt32(mTextAppIDRW.Text.Trim());
+                iAppId = Convert.ToInt32(mTextAppIDRW.Text.Trim());
             }
             catch (Exception E)
             {
@@ -440,7 +440,7 @@ namespace D300_系列发卡器
             }
 
 
-            if (iVal == 0)
+            if (iAppId == 0)
             {
                 MyMessageBox.ShowError("子应用ID不能为零 ！");
                 return;
@@ -630,7 +630,7 @@ namespace D300_系列发卡器
             }
             #endregion
 
-            iResult = UsbHidHelper.DesfireHLRead(0, 0x01, iVal, bKeyNo, bKeyType, ref aMasterKey[0],
+            iResult = UsbHidHelper.DesfireHLRead(0, 0x01, iAppId, bKeyNo, bKeyType, ref aMasterKey[0],
 
                                           bFileNo, bFileType, bComm, ulStartByte, ulNumOfBytesToRead, ulReadRecord, ref aReBuffer[0], ref ulNumOfBytesRead,
 
@@ -638,11 +638,11 @@ namespace D300_系列发卡器
 
             if (iResult != 0)
             {
-                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"在app " + iVal.ToString() + "中， 文件 " + bFileNo.ToString() + @"读, 失败！！！！！！！！"), 1);
+                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"在app " + iAppId.ToString() + "中， 文件 " + bFileNo.ToString() + @"读, 失败！！！！！！！！"), 1);
                 return;
             }
 
-            WriteLogcat(@"在app " + iVal.ToString() + "中， 文件 " + bFileNo.ToString() + @"读, 成功！！！", 0);
+            WriteLogcat(@"在app " + iAppId.ToString() + "中， 文件 " + bFileNo.ToString() + @"读, 成功！！！", 0);
 
             // Only the byte count reported by the reader is shown, not the whole 2048-byte buffer.
             mTextReadData.Text = Util.ByteArrayToString(aReBuffer, 0, (int)ulNumOfBytesRead);
@@ -656,7 +656,7 @@ namespace D300_系列发卡器
 
             #region 应用层函数
             int iResult = 0;
-            int iVal = 0;
+            int iAppId = 0;
             byte bFileNo = 0;
             byte bFileType = 0;
             byte bComm = 0;
@@ -757,7 +757,7 @@ namespace D300_系列发卡器
 
             try
             {
-                iVal = Convert.ToInt32(mTextAppIDRW.Text.Trim());
+                iAppId = Convert.ToInt32(mTextAppIDRW.Text.Trim());
             }
             catch (Exception E)
             {
@@ -767,7 +767,7 @@ namespace D300_系列发卡器
 
 
 
-            if (iVal == 0)
+            if (iAppId == 0)
             {
                 MyMessageBox.ShowWarning("子应用ID不能为零 ！");
 
@@ -851,17 +851,17 @@ namespace D300_系列发卡器
             #endregion
 
             // ulNumOfBytesToWrite tells the callee how much of the 2048-byte buffer is real data.
-            iResult = UsbHidHelper.DesfireHLWrite(0, 0x01, iVal, bKeyNo, bKeyType, ref aMasterKey[0],
+            iResult = UsbHidHelper.DesfireHLWrite(0, 0x01, iAppId, bKeyNo, bKeyType, ref aMasterKey[0],
 
                                      bFileNo, bFileType, bComm, ulStartByte, ulNumOfBytesToWrite, ref aWriteBuffer[0]);
 
             if (iResult != 0)
             {
-                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"在app " + iVal.ToString() + "中， 文件 " + bFileNo.ToString() + @"写, 失败！！！！！！！！"), 1);
+                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"在app " + iAppId.ToString() + "中， 文件 " + bFileNo.ToString() + @"写, 失败！！！！！！！！"), 1);
                 return;
             }
 
-            WriteLogcat(@"在app " + iVal.ToString() + "中， 文件 " + bFileNo.ToString() + @"写, 成功！！！", 0);
+            WriteLogcat(@"在app " + iAppId.ToString() + "中， 文件 " + bFileNo.ToString() + @"写, 成功！！！", 0);
         }
 
         /*改钥匙响应函数*/
@@ -872,7 +872,7 @@ namespace D300_系列发卡器
 
             #region 应用层函数
             int iResult = 0;
-            int iVal = 0;
+            int iAppId = 0;
 
             byte bKeyNoToChg = 0;
             byte bKeyType = 0;
@@ -971,7 +971,7 @@ namespace D300_系列发卡器
             {
                 // Here the application ID is not checked against zero, unlike the read, write and
                 // value handlers.
-                iVal = Convert.ToInt32(mTextAppIDKey.Text.Trim());
+                iAppId = Convert.ToInt32(mTextAppIDKey.Text.Trim());
             }
             catch (Exception E)
             {
@@ -1025,17 +1025,17 @@ namespace D300_系列发卡器
 
             // The current key authenticates the request, and the new 16-byte key and its version
             // are passed alongside it.
-            iResult = UsbHidHelper.DesfireHLChangeKey(0, 0x01, iVal, bKeyNoToChg, bKeyType,
+            iResult = UsbHidHelper.DesfireHLChangeKey(0, 0x01, iAppId, bKeyNoToChg, bKeyType,
 
                                                ref aMasterKey[0], btNewKeyVersion, bNewKeySetting, ref aNewMasterKey[0]);
 
             if (iResult != 0)
             {
-                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"修改app " + iVal.ToString() + "中， 密钥失败！！！！！！！！"), 1);
+                WriteLogcat(GetErrorCodetoString.FormatErrorCodeChinese(iResult, @"修改app " + iAppId.ToString() + "中， 密钥失败！！！！！！！！"), 1);
                 return;
             }
 
-            WriteLogcat(@"修改app " + iVal.ToString() + "中， 密钥成功！！！", 0);
+            WriteLogcat(@"修改app " + iAppId.ToString() + "中， 密钥成功！！！", 0);
         }
         #endregion
 

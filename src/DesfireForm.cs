@@ -307,12 +307,12 @@ namespace D300_系列发卡器
             // 读取文本框内容
             try
             {
-                string[] ascii26 = Util.StringToStringArray(this.mTextAppMasterKey.Text, 2);
+                string[] hexPairs = Util.StringToStringArray(this.mTextAppMasterKey.Text, 2);
                 // Only the first 16 bytes are copied into the 25-byte buffer, and the rest stay
                 // zero. Because the length check above allows exactly 32 characters, this is 16
                 // pairs of hex digits. Any conversion error inside the try is reported as a bad
                 // hex key rather than thrown.
-                Array.Copy(Util.StringArrayToByteArray(ascii26, ascii26.Length), 0, masterKeyByte, 0, 16);
+                Array.Copy(Util.StringArrayToByteArray(hexPairs, hexPairs.Length), 0, masterKeyByte, 0, 16);
             }
             catch (Exception)
             {
@@ -322,8 +322,8 @@ namespace D300_系列发卡器
             // 读取文本框内容
             try
             {
-                string[] ascii26 = Util.StringToStringArray(this.mTextSubAppMasterKey.Text, 2);
-                Array.Copy(Util.StringArrayToByteArray(ascii26, ascii26.Length), 0, subAppMasterKeyByte, 0, 16);
+                string[] hexPairs = Util.StringToStringArray(this.mTextSubAppMasterKey.Text, 2);
+                Array.Copy(Util.StringArrayToByteArray(hexPairs, hexPairs.Length), 0, subAppMasterKeyByte, 0, 16);
             }
             catch (Exception)
             {
@@ -482,8 +482,8 @@ namespace D300_系列发卡器
             // 读取文本框内容
             try
             {
-                string[] ascii26 = Util.StringToStringArray(this.mTextAppMasterKey.Text, 2);
-                Array.Copy(Util.StringArrayToByteArray(ascii26, ascii26.Length), 0, masterKeyByte, 0, 16);
+                string[] hexPairs = Util.StringToStringArray(this.mTextAppMasterKey.Text, 2);
+                Array.Copy(Util.StringArrayToByteArray(hexPairs, hexPairs.Length), 0, masterKeyByte, 0, 16);
             }
             catch (Exception)
             {
@@ -556,8 +556,8 @@ namespace D300_系列发卡器
             // 读取文本框内容
             try
             {
-                string[] ascii26 = Util.StringToStringArray(this.mTextAppMasterKey.Text, 2);
-                Array.Copy(Util.StringArrayToByteArray(ascii26, ascii26.Length), 0, keyByte, 0, 16);
+                string[] hexPairs = Util.StringToStringArray(this.mTextAppMasterKey.Text, 2);
+                Array.Copy(Util.StringArrayToByteArray(hexPairs, hexPairs.Length), 0, keyByte, 0, 16);
             }
             catch (Exception)
             {
@@ -636,8 +636,8 @@ namespace D300_系列发卡器
             // 读取文本框内容
             try
             {
-                string[] ascii26 = Util.StringToStringArray(this.mTextAppMasterKey.Text, 2);
-                Array.Copy(Util.StringArrayToByteArray(ascii26, ascii26.Length), 0, masterKeyByte, 0, 16);
+                string[] hexPairs = Util.StringToStringArray(this.mTextAppMasterKey.Text, 2);
+                Array.Copy(Util.StringArrayToByteArray(hexPairs, hexPairs.Length), 0, masterKeyByte, 0, 16);
             }
             catch (Exception)
             {
